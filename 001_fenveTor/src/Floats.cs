@@ -282,11 +282,11 @@ namespace fenveTor
             // yet known.
             if (Parameters.GetValueRead(POffset.f_s_measurement_units_P104))
             {
-                // An unrecognised units code shares the meters branch through the default label,
-                // so it always prints with " m".
+                // The P104 codes: 1 m, 2 cm, 3 mm, 4 ft, 5 in. An unrecognised units code shares
+                // the meters branch through the default label, so it always prints with " m".
                 switch ((int)Parameters.MeasurementUnits())
                 {
-                    case (int)UnitsType.U_MU:
+                    case 1:
                     default:
                         // Decimal places drop as the unit gets smaller, so each unit shows about
                         // the same resolution. For example 1.23456 m prints as "1.2346", while
@@ -295,22 +295,22 @@ namespace fenveTor
                         units = " m";
                         break;
 
-                    case (int)UnitsType.U_CM:
+                    case 2:
                         result = String.Format(Globals.g_culture, "{0:0.##}", f_value);
                         units = " cm";
                         break;
 
-                    case (int)UnitsType.U_MM:
+                    case 3:
                         result = String.Format(Globals.g_culture, "{0:0.#}", f_value);
                         units = " mm";
                         break;
 
-                    case (int)UnitsType.U_FT:
+                    case 4:
                         result = String.Format(Globals.g_culture, "{0:0.##}", f_value);
                         units = " ft";
                         break;
 
-                    case (int)UnitsType.U_IN:
+                    case 5:
                         result = String.Format(Globals.g_culture, "{0:0.###}", f_value);
                         units = " in";
                         break;

@@ -297,7 +297,7 @@ namespace fenveTor
                 populate_text_boxes();
                 // Loaded values are not yet on the unit, so reading stays enabled and writing is
                 // disabled.
-                modbus.SetTextBoxesStatus(_read: true, _write: false, _write_all: false, _connect: false);
+                modbus.SetTextBoxesStatus(true, false, false, false);
                 ShowUpdateParametersTable(false, false);
             }
         }
@@ -382,7 +382,7 @@ namespace fenveTor
                     LoadSaveSettingsAndParameters loadSaveSettingsAndParameters = new LoadSaveSettingsAndParameters();
                     // Saves the new port settings so they persist across restarts.
                     loadSaveSettingsAndParameters.save_data_settings();
-                    modbus.SetTextBoxesStatus(_read: true, _write: false, _write_all: false, _connect: true);
+                    modbus.SetTextBoxesStatus(true, false, false, true);
                 }
             }
             catch (Exception)
@@ -429,7 +429,7 @@ namespace fenveTor
             string text = "All Text Boxes in the application will be set to the initial state.\n\nDo you want to continue?";
             if (MessageBox.Show(text, "Clean All Text Boxes", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
             {
-                modbus.SetTextBoxesStatus(_read: true, _write: true, _write_all: true, _connect: true);
+                modbus.SetTextBoxesStatus(true, true, true, true);
             }
         }
 
@@ -459,7 +459,7 @@ namespace fenveTor
                     if (dialogResult == DialogResult.Yes)
                     {
                         modbus.CloseSerialPort();
-                        modbus.SetTextBoxesStatus(_read: true, _write: false, _write_all: false, _connect: true);
+                        modbus.SetTextBoxesStatus(true, false, false, true);
                     }
                     if (File.Exists(text2))
                     {
@@ -503,10 +503,10 @@ namespace fenveTor
             switch (comboBoxRegistersListOption.SelectedIndex)
             {
                 case 0:
-                    richTextBoxParametersRegistersList.Text = Parameters.PrintListParamsLogon(print_to_console: false, with_static_parameters: true, is_user: false);
+                    richTextBoxParametersRegistersList.Text = Parameters.PrintListParamsLogon(getShortDescriptionToAll: true);
                     break;
                 case 1:
-                    richTextBoxParametersRegistersList.Text = Parameters.PrintListParamsLogon(print_to_console: false, with_static_parameters: false, is_user: false);
+                    richTextBoxParametersRegistersList.Text = Parameters.PrintListParamsLogon();
                     break;
                 case 2:
                     {
@@ -521,7 +521,7 @@ namespace fenveTor
                             Parameters.form_print_parameters[6, 1]
                         };
                         list.Add(array_item);
-                        Parameters.UpdateListParamToShowOrPrint(print_to_console: false, _read_from_unit: true);
+                        Parameters.UpdateListParamToShowOrPrint(false, true);
                         list.AddRange(Parameters.listParamToShow);
                         empty = "List of Parameters read from Unit";
                         item = Globals.BuildStringTable(list, empty);
@@ -599,7 +599,7 @@ namespace fenveTor
             string text = "";
             text += $"{Parameters.form_print_parameters[13, 1]}: {Parameters.FirmwareRevision()}\n";
             text += $"{Parameters.form_print_parameters[14, 1]}: {Parameters.HardwareRevision()}\n";
-            text += $"{Parameters.form_print_parameters[12, 1]}: {Parameters.SerialNumber(with_year: true)}";
+            text += $"{Parameters.form_print_parameters[12, 1]}: {Parameters.SerialNumber(true)}";
             richTextBoxVersionsAndSerial.Text = text;
             // Centres the versions box horizontally over the chart: x = chart width / 2 − box
             // width / 2.
@@ -855,7 +855,7 @@ namespace fenveTor
             if (num < 0) return;
             // Writing is refused only when the parameter is read-only and the logon level is below
             // its write level.
-            if (Parameters.GetRW(indexPXXX) == ParameterAccess.read_only && Globals.LogonLevel < Parameters.GetlogLevelAllowedToWrite(indexPXXX))
+            if (Parameters.GetRW(indexPXXX) == RWMode.RD && Globals.LogonLevel < Parameters.GetlogLevelAllowedToWrite(indexPXXX))
             {
                 string buttonCaption = $"The current user is not allowed to write the parameter {textBoxPXXX.Tag.ToString()}";
                 MessageBox.Show(buttonCaption, "Write Permission Denied", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

@@ -9,135 +9,6 @@ namespace fenveTor
 {
     public partial class Form_main : Form
     {
-        IncIndexModes temporalIncIndexModes;
-        Modbus modbus;
-
-        // Timer 4
-        System.Windows.Forms.Timer timer4;
-        private TextBox textBoxP108;
-        private TextBox textBoxP107;
-        private TextBox textBoxP106;
-        private TextBox textBoxP105;
-        private TextBox textBoxP104;
-        private TextBox textBoxP101;
-        private TextBox textBoxP808;
-        private TextBox textBoxP809;
-        private TextBox textBoxP928;
-        private TextBox textBoxP927;
-        private TextBox textBoxP926;
-        private TextBox textBoxP906;
-        private TextBox textBoxP905;
-        private TextBox textBoxP021;
-        private TextBox textBoxP020;
-        public TextBox textBoxCompileDateTime;
-        private TextBox textBoxP070;
-        public TextBox textBoxP035;
-        public TextBox textBoxP028;
-        public TextBox textBoxP007;
-        public TextBox textBoxP085;
-        public TextBox textBoxP042;
-        private TextBox textBoxP102;
-        public TextBox textBoxP093;
-        public TextBox textBoxP092;
-        private TextBox textBoxP871;
-        private TextBox textBoxP870;
-        public TextBox textBoxP580;
-        public TextBox textBoxP586;
-        private TextBox textBoxP645;
-        private TextBox textBoxP860;
-        private TextBox textBoxP854;
-        private TextBox textBoxP852;
-        private TextBox textBoxP851;
-        private TextBox textBoxP071;
-        private TextBox textBoxP067;
-        private TextBox textBoxP086;
-        private TextBox textBoxP049;
-        private TextBox textBoxP047;
-        private TextBox textBoxP045;
-        private TextBox textBoxP044;
-        private TextBox textBoxP043;
-        private TextBox textBoxP881;
-        private TextBox textBoxP884;
-        private TextBox textBoxP132;
-        private TextBox textBoxP130;
-        private TextBox textBoxP128;
-        private TextBox textBoxP126;
-        private TextBox textBoxP131;
-        private TextBox textBoxP129;
-        private TextBox textBoxP127;
-        private TextBox textBoxP125;
-        private TextBox textBoxP124;
-        private TextBox textBoxP122;
-        private TextBox textBoxP120;
-        private TextBox textBoxP118;
-        private TextBox textBoxP123;
-        private TextBox textBoxP121;
-        private TextBox textBoxP119;
-        private TextBox textBoxP117;
-        private TextBox textBoxP116;
-        private TextBox textBoxP114;
-        private TextBox textBoxP112;
-        private TextBox textBoxP110;
-        private TextBox textBoxP115;
-        private TextBox textBoxP113;
-        private TextBox textBoxP111;
-        private TextBox textBoxP109;
-        private TextBox textBoxP601;
-        public TextBox textBoxP607;
-        public TextBox textBoxP606;
-        public TextBox textBoxP605;
-        public TextBox textBoxP604;
-        public TextBox textBoxP603;
-        public TextBox textBoxP602;
-        public TextBox textBoxP600;
-        public TextBox textBoxP614;
-        public TextBox textBoxP612;
-        public TextBox textBoxP610;
-        public TextBox textBoxP625;
-        public TextBox textBoxP623;
-        public TextBox textBoxP621;
-        public TextBox textBoxP619;
-        public TextBox textBoxP617;
-        public TextBox textBoxP615;
-        public TextBox textBoxP613;
-        public TextBox textBoxP611;
-        public TextBox textBoxP624;
-        public TextBox textBoxP622;
-        public TextBox textBoxP620;
-        public TextBox textBoxP618;
-        public TextBox textBoxP616;
-        public TextBox textBoxP641;
-        public TextBox textBoxP639;
-        public TextBox textBoxP637;
-        public TextBox textBoxP635;
-        public TextBox textBoxP633;
-        public TextBox textBoxP631;
-        public TextBox textBoxP629;
-        public TextBox textBoxP627;
-        public TextBox textBoxP697;
-        public TextBox textBoxP696;
-        public TextBox textBoxP640;
-        public TextBox textBoxP638;
-        public TextBox textBoxP636;
-        public TextBox textBoxP634;
-        public TextBox textBoxP632;
-        public TextBox textBoxP630;
-        public TextBox textBoxP628;
-        public TextBox textBoxP626;
-        private TextBox textBoxP953;
-        private TextBox textBoxP952;
-        private TextBox textBoxP951;
-        public TextBox textBoxP583;
-        public TextBox textBoxProgress;
-        public TextBox textBoxP092_ProductionSerialNumber;
-        public TextBox textBoxP104_ProductionMeasurementUnits;
-        public TextBox textBoxP101_ProductionTransducerType;
-        private ComboBox comboBoxFunctionCode;
-        public TextBox textBoxModbusPollValue;
-        private TextBox textBoxAddress;
-        public TextBox textBoxP100;
-        private ComboBox comboBoxModBusIDs;
-        timer4Modes timer4Mode;
 
 
         /// <summary>
@@ -642,7 +513,7 @@ namespace fenveTor
         /// paramNumber only selects the explanation added to the question; 1000 is a marker for
         /// "special parameter", and any other number gives the plain question.
         /// </summary>
-        private void ReadAllParametersFromUnit(int paramNumber)
+        private void ReadAllParametersFromUnit(int paramNumber = 0)
         {
             string QuestionText = "Do you want to read all parameters from Unit?";
 

@@ -155,8 +155,8 @@ namespace fenveTor
 
                     Globals.LogonLevel = LogonLevels.PROD_4;
 
-                    // switch to production/service tab
-                    Main_tab_control.SelectedIndex = 6;
+                    // switch to production tab
+                    Main_tab_control.SelectedTab = tabProduction;
 
                     label_P028.Visible = false;
                     labelP028.Visible = false;
@@ -226,17 +226,8 @@ namespace fenveTor
             // controls changed by the switch above.
             change_language(Globals.language);
 
-            // populate all parameters text boxes: P and U
-            if (s.LoadParameterFile("", 2, true))
-            {
-                populate_text_boxes();
-                ShowUpdateParametersTable(false, false);
-            }
-
             Icon = frmlogon;
 
-            // These modbus control references are set after populate_text_boxes, which already
-            // calls modbus.UpdateTextboxesByTag.
             modbus.txButton = button_TX;
             modbus.rxButton = button_RX;
 
@@ -264,6 +255,13 @@ namespace fenveTor
             modbus.toolStripMenuItemOpenCloseComPort = openCloseCOMPortToolStripMenuItem;
             modbus.toolTips = toolTips;
             modbus.comboBoxVesselShapes = comboBoxVesselShapes;
+
+            // populate all parameters text boxes: P and U
+            if (s.LoadParameterFile("", 2, true))
+            {
+                populate_text_boxes();
+                ShowUpdateParametersTable(false, false);
+            }
 
             chart1.Annotations.Add(annotationDate);
             chart1.Annotations.Add(annotationTime);
@@ -480,17 +478,6 @@ namespace fenveTor
 
         private int last_timer4_mode = 0;
 
-        private enum timer4Modes
-        {
-            timer4_idle,
-            timer4_long_mode,
-            timer4_short_address,
-            timer4_write_tag,
-            timer4_read_tag,
-            timer4_stop,
-            timer4_update_textbox
-        } // timer4_modes
-
         private timer4Modes timer4Mode = timer4Modes.timer4_idle;
 
         private void saveParametersToolStripMenuItem_Click(object sender, EventArgs e)
@@ -595,7 +582,7 @@ namespace fenveTor
                     
                     // The formatted string returned for the 'P' box is reused so the matching 'U'
                     // box shows the same text.
-                    str_value = modbus.UpdateTextboxesByTag(i, Parameters.GetFloatWithFormat((POffset)i), 'P');
+                    str_value = modbus.UpdateTextboxesByTag(i, Parameters.GetFloatWithFormat((POffset)i, InfoFields.val), 'P');
                     modbus.UpdateTextboxesByTag(i, str_value, 'U');
                 }
             }
@@ -667,6 +654,7 @@ namespace fenveTor
             toolTip1.RemoveAll();
 
             toolTips = new Tooltips(Globals.language, toolTip1);
+            modbus.toolTips = toolTips;
 
             toolTips.UpdateTooltips(this);
 
@@ -803,7 +791,7 @@ namespace fenveTor
 
         private void toolStripButton_clipboard_Click(object sender, EventArgs e)
         {
-            SaveTraceImage(imgForFile: false);
+            SaveTraceImage(false);
         }
 
         private void alarmTraceEnabledToolStripMenuItem_Click(object sender, EventArgs e)
@@ -887,7 +875,7 @@ namespace fenveTor
 
         private void button_Search_Click(object sender, EventArgs e)
         {
-            SearchPoll(manuallyInitiated: true);
+            SearchPoll(true);
         }
 
         private void textBoxSearchPoll_TextChanged(object sender, EventArgs e)
@@ -924,7 +912,7 @@ namespace fenveTor
 
         private void singleParameterProgrammingToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            SingleParameterOptions(sender, e);
+            SingleParameterOptions(sender, e, false);
         }
 
         private void toolStripLoadParametersFromFile_button_Click(object sender, EventArgs e)
@@ -944,7 +932,7 @@ namespace fenveTor
 
         private void toolStripButtonSingleParameterProgramming_Click(object sender, EventArgs e)
         {
-            SingleParameterOptions(sender, e);
+            SingleParameterOptions(sender, e, false);
         }
 
         private void buttonRegularEcho_Click(object sender, EventArgs e)
@@ -1018,14 +1006,6 @@ namespace fenveTor
         int initialTraceForPlayBack = 0;
         int finalTraceForPlayBack = 0;
 
-        enum PlayModes
-        {
-            Stop,
-            Play,
-            Pause,
-            Record
-        }
-
         PlayModes PlayMode = PlayModes.Stop;
 
         int record_timer_count = 0;
@@ -1033,14 +1013,6 @@ namespace fenveTor
         /// Count of record-interval timer ticks and its target value, 10.
         /// </summary>
         int record_timer_set_val = 10;
-
-        enum PlaybackTimerModes
-        {
-            Idle,
-            ReadTrace,
-            WriteTrace,
-            HidePanel
-        }
 
         PlaybackTimerModes PlaybackTimerMode = PlaybackTimerModes.Idle;
 

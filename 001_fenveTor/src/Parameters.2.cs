@@ -8,11 +8,11 @@ namespace fenveTor
         public System.Windows.Forms.TextBox textBoxP;
 
         public int PNumber { get; set; }
-        public RWMode AccessMode { get; set; }
+        public RWMode RW { get; set; }
         public UnitsType Units { get; set; }
         public float Min { get; set; }
         public float Max { get; set; }
-        public float DefaultValue { get; set; }
+        public float Def { get; set; }
 
         public float Value
         {
@@ -34,11 +34,11 @@ namespace fenveTor
                     float max, float defaultt, float calibration, LogonLevels logLevelAllowedToWrite)
         {
             this.PNumber = PNumber;
-            this.AccessMode = rw;
+            this.RW = rw;
             this.Units = units;
             this.Min = min;
             this.Max = max;
-            this.DefaultValue = defaultt;
+            this.Def = defaultt;
             this.Value = 0.0f;
             // This must follow the Value assignment above, because the Value setter sets ValueRead
             // to true; swapping the two lines would mark every new parameter as already read.

@@ -282,7 +282,7 @@ namespace fenveTor
             int version = 1;
             string path = Application.ExecutablePath; // of the form 'c:\program_files\dBiT10....'
             int ln = path.Length; //
-            int p = Application.ExecutablePath.LastIndexOf('\\');
+            int p = Application.ExecutablePath.LastIndexOf(Path.DirectorySeparatorChar);
             // Removes the executable's file name so that only its folder remains, for example
             // "c:\app\fenveTor.exe" becomes "c:\app".
             path = path.Substring(0, p);
@@ -450,12 +450,12 @@ namespace fenveTor
 
 
         /// <summary>
-        /// Lets the user pick a parameter file and loads it with its values. When defaults is true,
+        /// Lets the user pick a parameter file and loads it with its values. When default_file is true,
         /// the dialog opens in the factory folder for the firmware revision read from the device
         /// parameters. Otherwise it opens in the last used folder. Returns false when the dialog is
         /// cancelled or the load fails.
         /// </summary>
-        public bool load_data_parameters(bool defaults = false)
+        public bool load_data_parameters(bool default_file = false)
         {
             bool file_loaded = false;
             OpenFileDialog openFileDialog1 = new OpenFileDialog();
@@ -468,7 +468,7 @@ namespace fenveTor
             // For example, firmware revision "12" gives "<exe folder>\dBi Default
             // parameters\ver_12\".
             string default_file_path = path +  "\\dBi Default parameters\\" + ver_str + "\\";
-            if (defaults)
+            if (default_file)
                 openFileDialog1.InitialDirectory = default_file_path;
             else {
                 openFileDialog1.InitialDirectory = Globals.load_parameter_file_path;
@@ -481,7 +481,7 @@ namespace fenveTor
             {
                 // Only a folder chosen outside the defaults is remembered. The settings file is
                 // written only when the folder actually changed.
-                if (!defaults) // check for updating active directory if a file has been saved (i.e. 3rd paty parameter set)
+                if (!default_file) // check for updating active directory if a file has been saved (i.e. 3rd paty parameter set)
                 {
                     path = System.IO.Path.GetDirectoryName(openFileDialog1.FileName);
                     if (path != Globals.load_parameter_file_path)
@@ -500,7 +500,7 @@ namespace fenveTor
         }
 
         /// <summary>
-        /// Writes all Globals settings to ApplicationData\&lt;company&gt;\ALVOTRO\fenveTor.xml,
+        /// Writes all Globals settings to ApplicationData\&lt;company&gt;\AlvoTro\fenveTor.xml,
         /// creating both folders as needed. The element names and formats must match the cases in
         /// load_data_settings. Errors are shown in a message box, and the file may be left partly
         /// written.
@@ -518,9 +518,8 @@ namespace fenveTor
                 if (!directoryInformation.Exists)                
                     directoryInformation.Create();
 
-                // On Windows, folder names ignore case, so "ALVOTRO" here is the same folder as
-                // "AlvoTro" in the load and delete paths.
-                uinfo_path = uinfo_path + "\\ALVOTRO";
+                // The same folder as in the load and delete paths.
+                uinfo_path = uinfo_path + "\\AlvoTro";
                 System.IO.DirectoryInfo directoryInformation1 = new System.IO.DirectoryInfo(uinfo_path);
                 if (!directoryInformation1.Exists)                
                     directoryInformation1.Create();                

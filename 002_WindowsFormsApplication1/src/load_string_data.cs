@@ -349,9 +349,9 @@ namespace WindowsFormsApplication1
                     hex_string = result_string[1].Substring(0, 2); //bytes to write on this line
                     in_byte = Convert.ToByte(hex_string, 16);
 
-                    if (curr_page_add > page_address + in_byte)
+                    if (curr_page_add > page_address)
                         break; // don't write these (not contiguous with the previous line)
-                    page_address = curr_page_add;
+                    page_address = curr_page_add + in_byte; // where the next line must start
 
                     // Data starts after the 2 length, 4 address and 2 type characters.
                     string data_string = result_string[1].Substring(8, in_byte * 2);

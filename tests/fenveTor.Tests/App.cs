@@ -1,0 +1,88 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace fenveTor.Tests
+{
+    /// <summary>
+    /// Starts the program the way its logon form does, with the settings file it reads.
+    /// </summary>
+    public static class App
+    {
+        public static string SettingsFile
+        {
+            get { return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), Globals.Logon_company_name, "AlvoTro", "fenveTor.xml"); }
+        }
+
+        /// <summary>
+        /// Writes the settings file with these elements, e.g. "Port", "/tmp/x/ttyV0".
+        /// </summary>
+        public static void Settings(params string[] elementsAndValues)
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(SettingsFile));
+            string xml = "<Settings>";
+            for (int i = 0; i < elementsAndValues.Length; i += 2)
+                xml += "<" + elementsAndValues[i] + ">" + elementsAndValues[i + 1] + "</" + elementsAndValues[i] + ">";
+            File.WriteAllText(SettingsFile, xml + "</Settings>");
+        }
+
+        /// <summary>
+        /// The main window as FrmLogon opens it for this passcode, shown and loaded.
+        /// </summary>
+        public static Form_main Start(string passcode, StandIn device = null)
+        {
+            if (device != null) Settings("Port", device.Port);
+            else Settings("Port", "/dev/null-port");
+            Form_main form = new Form_main(new FrmLogon(new string[0]).Icon, passcode);
+            form.Show();
+            if (device != null) Ui.Until(() => Ui.Get<ComboBox>(form, "comboBoxModBusIDs").Text != "", "the start-up search to find the stand-in");
+            return form;
+        }
+    }
+
+    /// <summary>
+    /// The transmitter stand-in on one end of a socat pseudo-terminal pair; the program gets the
+    /// other end.
+    /// </summary>
+    public sealed class StandIn : IDisposable
+    {
+        readonly string folder = Path.Combine(Path.GetTempPath(), "fenvetor-test-" + Guid.NewGuid().ToString("N"));
+        readonly Process socat;
+        readonly Process device;
+
+        public string Port { get { return Path.Combine(folder, "ttyV0"); } }
+
+        public StandIn(byte id = 1)
+        {
+            Directory.CreateDirectory(folder);
+            socat = Process.Start(new ProcessStartInfo("socat", "pty,raw,echo=0,link=" + Port + " pty,raw,echo=0,link=" + Path.Combine(folder, "ttyV1")) { UseShellExecute = false });
+            Stopwatch watch = Stopwatch.StartNew();
+            while (!(File.Exists(Port) && File.Exists(Path.Combine(folder, "ttyV1"))))
+            {
+                Assert.True(watch.ElapsedMilliseconds < 5000, "socat made no pseudo-terminals");
+                Thread.Sleep(20);
+            }
+            string exe = Path.Combine(Path.GetDirectoryName(typeof(StandIn).Assembly.Location), "Transmitter.exe");
+            device = new Process { StartInfo = new ProcessStartInfo("mono", "\"" + exe + "\" " + Path.Combine(folder, "ttyV1") + " " + id) { UseShellExecute = false, RedirectStandardOutput = true } };
+            using (ManualResetEventSlim ready = new ManualResetEventSlim())
+            {
+                device.OutputDataReceived += (s, e) => ready.Set();
+                device.Start();
+                device.BeginOutputReadLine();
+                Assert.True(ready.Wait(10000), "the stand-in did not start");
+            }
+        }
+
+        public void Dispose()
+        {
+            foreach (Process p in new[] { device, socat })
+            {
+                try { p.Kill(); p.WaitForExit(2000); } catch (InvalidOperationException) { }
+            }
+            Directory.Delete(folder, true);
+        }
+    }
+}
