@@ -52,10 +52,14 @@ namespace fenveTor.Tests
         readonly string folder = Path.Combine(Path.GetTempPath(), "fenvetor-test-" + Guid.NewGuid().ToString("N"));
         readonly Process socat;
         readonly Process device;
+        readonly FileStream line;
 
         public string Port { get { return Path.Combine(folder, "ttyV0"); } }
 
-        public StandIn(byte id = 1)
+        /// <summary>
+        /// With transmitter false the far end is left to the test (Write), with nothing answering.
+        /// </summary>
+        public StandIn(byte id = 1, bool transmitter = true)
         {
             Directory.CreateDirectory(folder);
             socat = Process.Start(new ProcessStartInfo("socat", "pty,raw,echo=0,link=" + Port + " pty,raw,echo=0,link=" + Path.Combine(folder, "ttyV1")) { UseShellExecute = false });
@@ -65,21 +69,46 @@ namespace fenveTor.Tests
                 Assert.True(watch.ElapsedMilliseconds < 5000, "socat made no pseudo-terminals");
                 Thread.Sleep(20);
             }
-            string exe = Path.Combine(Path.GetDirectoryName(typeof(StandIn).Assembly.Location), "Transmitter.exe");
+            if (!transmitter)
+            {
+                line = new FileStream(Path.Combine(folder, "ttyV1"), FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1);
+                return;
+            }
+            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Transmitter.exe");
             device = new Process { StartInfo = new ProcessStartInfo("mono", "\"" + exe + "\" " + Path.Combine(folder, "ttyV1") + " " + id) { UseShellExecute = false, RedirectStandardOutput = true } };
             using (ManualResetEventSlim ready = new ManualResetEventSlim())
             {
-                device.OutputDataReceived += (s, e) => ready.Set();
+                device.OutputDataReceived += (s, e) => { if (e.Data != null) ready.Set(); };
                 device.Start();
                 device.BeginOutputReadLine();
                 Assert.True(ready.Wait(10000), "the stand-in did not start");
             }
         }
 
+        /// <summary>
+        /// Bytes sent to the program as if the device had sent them.
+        /// </summary>
+        public void Write(params byte[] bytes)
+        {
+            line.Write(bytes, 0, bytes.Length);
+            line.Flush();
+        }
+
+        /// <summary>
+        /// Stops the transmitter, so nothing answers any more.
+        /// </summary>
+        public void Silence()
+        {
+            device.Kill();
+            device.WaitForExit(2000);
+        }
+
         public void Dispose()
         {
+            if (line != null) line.Dispose();
             foreach (Process p in new[] { device, socat })
             {
+                if (p == null) continue;
                 try { p.Kill(); p.WaitForExit(2000); } catch (InvalidOperationException) { }
             }
             Directory.Delete(folder, true);

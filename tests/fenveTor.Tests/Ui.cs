@@ -201,11 +201,42 @@ namespace fenveTor.Tests
         }
 
         /// <summary>
+        /// Brings the control's tab pages to the front, as a user does before using it.
+        /// </summary>
+        public static T Show<T>(object form, string name) where T : Control
+        {
+            T control = Get<T>(form, name);
+            for (Control c = control; c.Parent != null; c = c.Parent)
+            {
+                if (c is TabPage) ((TabControl)c.Parent).SelectedTab = (TabPage)c;
+            }
+            Application.DoEvents();
+            return control;
+        }
+
+        public static void Press(object form, string button)
+        {
+            Button b = Show<Button>(form, button);
+            Assert.True(b.CanSelect, button + " cannot be pressed");
+            b.PerformClick();
+        }
+
+        /// <summary>
+        /// Clicks a menu item or toolbar button, which must be there for the user.
+        /// </summary>
+        public static void Menu(object form, string item)
+        {
+            ToolStripItem i = Get<ToolStripItem>(form, item);
+            Assert.True(i.Available && i.Enabled, item + " is not offered");
+            i.PerformClick();
+        }
+
+        /// <summary>
         /// Types into a box and presses Enter, as a user does.
         /// </summary>
         public static void Enter(object form, string box, string text)
         {
-            TextBox textBox = Get<TextBox>(form, box);
+            TextBox textBox = Show<TextBox>(form, box);
             textBox.Text = text;
             MethodInfo onKeyDown = typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance);
             onKeyDown.Invoke(textBox, new object[] { new KeyEventArgs(Keys.Return) });
