@@ -128,7 +128,7 @@ namespace fenveTor
         ProductionSetUnitType
     }
 
-    public enum RWMode { RD_WR, RD, W, RES }
+    public enum RWMode { RD_WR, RD, RES }
 
     public enum InfoFields { min, max, def, val }
 

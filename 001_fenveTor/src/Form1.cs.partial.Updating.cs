@@ -134,8 +134,11 @@ namespace fenveTor
                         t.Rows.Add(r);
                     }
 
-                    // Set data table as data source for data grid view control
+                    // Set data table as data source for data grid view control. The columns are
+                    // sized after binding, because Mono's grid fails sizing a column as it is added.
+                    dataGridViewParams.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.None;
                     dataGridViewParams.DataSource = t;
+                    dataGridViewParams.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
 
                     // Set format for columns headers
                     Font myFont = new Font("Microsoft Sans Serif", 9, FontStyle.Bold);
@@ -733,6 +736,7 @@ namespace fenveTor
                             hScrollBarRecordPlayBack.Minimum = initialTraceForPlayBack;
                             hScrollBarRecordPlayBack.Maximum = finalTraceForPlayBack;
                             hScrollBarRecordPlayBack.Value = currentPlaybackTraceNum;
+                            recordXml.GetTraceDataFromDataSet(playDataSet, modbus.byte_trace_data, modbus.byte_datem_data, currentPlaybackTraceNum);
 
                             // Updating the text field with the first trace data
                             UpdateTraceTextBoxesForPlay(true);

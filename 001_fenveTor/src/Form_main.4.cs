@@ -445,8 +445,8 @@ namespace fenveTor
             }
             try
             {
-                string text2 = Path.GetDirectoryName(Application.ExecutablePath) + "\\" + Globals.ReprogrammerLastVersion;
-                string text3 = Path.GetDirectoryName(Application.ExecutablePath) + "\\" + Globals.ReprogrammerGeneric;
+                string text2 = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), Globals.ReprogrammerLastVersion);
+                string text3 = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), Globals.ReprogrammerGeneric);
                 Globals.ConsoleWriteLine("Opening re-programmer: " + Path.GetFileName(text2));
                 // The versioned executable is preferred. The generic one is used only when the
                 // versioned one is absent.

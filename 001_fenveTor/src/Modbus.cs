@@ -186,7 +186,7 @@ namespace fenveTor
                         if (commands.command == 6 && !commands.single_parameter &&
                             commands.index <= 145 &&
                             (Parameters.GetRW(commands.index) == RWMode.RES ||
-                                    ((Parameters.GetRW(commands.index) == RWMode.W && Globals.LogonLevel < Parameters.GetlogLevelAllowedToWrite(commands.index))
+                                    ((Parameters.GetRW(commands.index) == RWMode.RD && Globals.LogonLevel < Parameters.GetlogLevelAllowedToWrite(commands.index))
                                     )))
                         {
                             if (Parameters.listTextBoxesP[(int)commands.index] != null)
@@ -477,12 +477,13 @@ namespace fenveTor
                                     {
                                         // With read_address set, index holds a P number. It is
                                         // converted to a table index here so the checks below
-                                        // work, and the P number is kept for the display.
+                                        // work, and the P number is kept for the display. An
+                                        // address that is no P number gives -1 and is skipped.
                                         pNumber = commands.index;  // Keep index for screen update
                                         commands.index = Parameters.GetIndexFromPNumber(commands.index);
                                     }
 
-                                    if (commands.index <= 145)
+                                    if (commands.index >= 0 && commands.index <= 145)
                                     {
                                         if (conditionTransmitAndReceive)
                                         {

@@ -229,8 +229,9 @@ namespace Transmitter
             if (index < 0) return INVALID_ADDRESS;
             if (Parameters.GetRW(index) != RWMode.RD_WR) return INVALID_ACCESS;
             if (float.IsNaN(value)) return INVALID_DATA;
-            if (value < Parameters.GetMin(index)) return DATA_BELOW_MIN;
-            if (value > Parameters.GetMax(index)) return DATA_ABOVE_MAX;
+            // Limits in the units P104 and P605 select, as the program checks them
+            if (value < Parameters.GetFloatAndConvertToMeasurementOrVolumeUnits((POffset)index, InfoFields.min)) return DATA_BELOW_MIN;
+            if (value > Parameters.GetFloatAndConvertToMeasurementOrVolumeUnits((POffset)index, InfoFields.max)) return DATA_ABOVE_MAX;
             return 0;
         }
 

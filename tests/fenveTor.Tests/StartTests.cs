@@ -1,0 +1,221 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace fenveTor.Tests
+{
+    public class StartTests
+    {
+        static string[] Tabs(Form_main form)
+        {
+            return Ui.Get<TabControl>(form, "Main_tab_control").TabPages.Cast<TabPage>().Select(t => t.Name).ToArray();
+        }
+
+        static string PortStatus(Form_main form)
+        {
+            return Ui.Get<ToolStripStatusLabel>(form, "toolStripComPortName").Text + " " + Ui.Get<ToolStripStatusLabel>(form, "toolStripComPortStatus").Text;
+        }
+
+        static void DoubleClick(ToolStripItem item)
+        {
+            typeof(ToolStripItem).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(item, new object[] { EventArgs.Empty });
+        }
+
+        [Theory]
+        [InlineData("", "CUSTOMER", false, false, false)]
+        [InlineData("552621", "SERVICE", true, false, false)]
+        [InlineData("774232", "GOLDCARD", true, false, true)]
+        [InlineData("1905", "PRODUCTION", true, true, false)]
+        public void PasscodeSetsTheLevelTheTabsAndTheServiceMenu(string passcode, string title, bool service, bool production, bool serviceMenu)
+        {
+            Ui.Run(() =>
+            {
+                Form_main form = App.Start(passcode);
+                Assert.Equal("fenveTor - Logged on as " + title, form.Text);
+                Assert.Empty(Ui.Messages);
+                Assert.Equal(service, Tabs(form).Contains("tabSevice"));
+                Assert.Equal(production, Tabs(form).Contains("tabProduction"));
+                Assert.Equal(serviceMenu, Ui.Get<ToolStripMenuItem>(form, "debugServiceToolStripMenuItem").Available);
+                Assert.Equal(passcode != "", Ui.Get<ToolStripMenuItem>(form, "reProgramUnitToolStripMenuItem").Enabled);
+                Assert.Equal(passcode != "", Ui.Get<ToolStripMenuItem>(form, "setHardDefaultValuesP88ToolStripMenuItem").Available);
+                if (production) Assert.Equal("tabProduction", Ui.Get<TabControl>(form, "Main_tab_control").SelectedTab.Name);
+            });
+        }
+
+        [Fact]
+        public void HourCodeKeepsServiceAndProductionTabsAtCustomerLevel()
+        {
+            Ui.Run(() =>
+            {
+                Form_main form = App.Start((4000 + DateTime.Now.Hour).ToString());
+                Assert.EndsWith("CUSTOMER", form.Text);
+                Assert.Contains("tabSevice", Tabs(form));
+                Assert.Contains("tabProduction", Tabs(form));
+                Assert.False(Ui.Get<ToolStripMenuItem>(form, "reProgramUnitToolStripMenuItem").Enabled);
+            });
+        }
+
+        [Fact]
+        public void LanguageFromTheSettingsFileSetsTheNumberFormat()
+        {
+            using (StandIn device = new StandIn())
+            {
+                try
+                {
+                    Ui.Run(() =>
+                    {
+                        App.Settings("Port", device.Port, "Language", "German");
+                        Form_main form = new Form_main(new FrmLogon(new string[0]).Icon, "1905");
+                        form.Show();
+                        Ui.Until(() => Ui.Get<ComboBox>(form, "comboBoxModBusIDs").Text != "", "the start-up search to find the stand-in");
+                        Assert.True(Ui.Get<ToolStripMenuItem>(form, "germanToolStripMenuItem").Checked);
+                        TextBox box = Ui.Get<TextBox>(form, "textBoxP105");
+                        Ui.Enter(form, "textBoxP105", "5,5");
+                        Ui.Until(() => box.BackColor == Globals.colorConfirmed, "the write to be confirmed");
+                        box.Text = "";
+                        Ui.Press(form, "buttonReadP105");
+                        Ui.Until(() => box.Text != "", "P105 to be read");
+                        Assert.Equal("5,5", box.Text);
+                    });
+                }
+                finally
+                {
+                    Ui.Run(() =>
+                    {
+                        App.Settings("Language", "English");
+                        new Form_main(new FrmLogon(new string[0]).Icon, "").Show();
+                    });
+                }
+            }
+        }
+
+        [Fact]
+        public void ExitButtonClosesTheMainWindow()
+        {
+            Ui.Run(() =>
+            {
+                Form_main form = App.Start("");
+                Ui.Menu(form, "toolStripButton_exit");
+                Ui.Until(() => !form.Visible, "the window to close", 5);
+            });
+        }
+
+        [Fact]
+        public void ComPortSetupOpensTheChosenPortAndSavesItInTheSettings()
+        {
+            using (StandIn device = new StandIn(5))
+            {
+                Ui.Run(() =>
+                {
+                    Form_main form = App.Start("1905");
+                    Assert.Equal("/dev/null-port Close", PortStatus(form));
+                    Ui.OnDialog(f =>
+                    {
+                        if (!(f is Form_Comport)) return false;
+                        Ui.Get<ComboBox>(f, "comboBoxPortName").Text = device.Port;
+                        ComboBox settings = Ui.Get<ComboBox>(f, "comboBoxSettings");
+                        settings.SelectedItem = settings.Items.Cast<string>().Single(s => s.Contains("E"));
+                        Ui.Get<Button>(f, "button_select").PerformClick();
+                        return true;
+                    });
+                    Ui.Menu(form, "comPortSetupToolStripMenuItem");
+                    Assert.Equal(device.Port, Ui.Get<Modbus>(form, "modbus").serialPort.PortName);
+                    Assert.Contains("<Port>" + device.Port + "</Port>", File.ReadAllText(App.SettingsFile));
+
+                    Ui.Press(form, "button_Search");
+                    Ui.Until(() => Ui.Get<ComboBox>(form, "comboBoxModBusIDs").Text != "", "the search to find the stand-in");
+                    Assert.Equal("5", Ui.Get<ComboBox>(form, "comboBoxModBusIDs").Text);
+                    Assert.Equal("1", Ui.Get<TextBox>(form, "textBoxDevicesFound").Text);
+                    Assert.Equal("Devices found: 1; Modbus ID:5", Ui.Get<TextBox>(form, "textBoxProgress").Text);
+                    Assert.Equal(device.Port + " Open", PortStatus(form));
+                    Assert.Empty(Ui.Messages);
+                });
+            }
+        }
+
+        [Fact]
+        public void ToolsMenuAndStatusStripCloseAndOpenThePort()
+        {
+            using (StandIn device = new StandIn())
+            {
+                Ui.Run(() =>
+                {
+                    Form_main form = App.Start("", device);
+                    ToolStripMenuItem item = Ui.Get<ToolStripMenuItem>(form, "openCloseCOMPortToolStripMenuItem");
+                    Assert.Equal(device.Port + " Open", PortStatus(form));
+                    Assert.Equal("Close COM Port", item.Text);
+                    Ui.Menu(form, "openCloseCOMPortToolStripMenuItem");
+                    Assert.Equal(device.Port + " Close", PortStatus(form));
+                    Assert.Equal("Open COM Port", item.Text);
+                    Assert.False(Ui.Get<Modbus>(form, "modbus").serialPort.IsOpen);
+                    DoubleClick(Ui.Get<ToolStripStatusLabel>(form, "toolStripComPortStatus"));
+                    Assert.Equal(device.Port + " Open", PortStatus(form));
+                    Assert.True(Ui.Get<Modbus>(form, "modbus").serialPort.IsOpen);
+                });
+            }
+        }
+
+        [Fact]
+        public void CleanAllEmptiesTheBoxesAndTheFoundIds()
+        {
+            using (StandIn device = new StandIn())
+            {
+                Ui.Run(() =>
+                {
+                    Form_main form = App.Start("1905", device);
+                    TextBox box = Ui.Get<TextBox>(form, "textBoxP105");
+                    Ui.Press(form, "buttonReadP105");
+                    Ui.Until(() => box.Text != "", "P105 to be read");
+                    Ui.Menu(form, "cleanAllToolStripMenuItem");
+                    Assert.Equal(new[] { "Clean All Text Boxes: All Text Boxes in the application will be set to the initial state.\n\nDo you want to continue?" }, Ui.Messages);
+                    Assert.Equal("", box.Text);
+                    Assert.Equal("", Ui.Get<ComboBox>(form, "comboBoxModBusIDs").Text);
+                    Assert.Equal("", Ui.Get<TextBox>(form, "textBoxDevicesFound").Text);
+                    Assert.Equal("| alvoTro?", Ui.Get<ToolStripStatusLabel>(form, "toolStrip_TransducerType").Text);
+                    Assert.True(Parameters.AtLeastOneParameterNotReadFromUnit());
+                });
+            }
+        }
+
+        [Theory]
+        [InlineData(false, "", "Communication Error: Communication Error - Open Port: ")]
+        [InlineData(true, "127", "Modbus ID: Search/Poll or enter Modbus ID (1 to 126)")]
+        public void CommandsNeedAnOpenPortAndAModbusId(bool port, string id, string message)
+        {
+            using (StandIn device = new StandIn())
+            {
+                Ui.Run(() =>
+                {
+                    Form_main form = App.Start("1905", port ? device : null);
+                    Ui.Get<ComboBox>(form, "comboBoxModBusIDs").Text = id;
+                    Ui.Press(form, "buttonReadP105");
+                    Assert.StartsWith(message, Ui.Messages.Single());
+                    Assert.False(Ui.Get<Timer>(form, "timer4").Enabled);
+                });
+            }
+        }
+
+        [Fact]
+        public void AboutShowsTheProductAndCompany()
+        {
+            Ui.Run(() =>
+            {
+                Form_main form = App.Start("");
+                string shown = null;
+                Ui.OnDialog(f =>
+                {
+                    if (!(f is FrmAbout)) return false;
+                    shown = f.Text + " | " + string.Join(" | ", Ui.All<Label>(f).Select(l => l.Text).Where(t => t != ""));
+                    f.Close();
+                    return true;
+                });
+                Ui.Menu(form, "aboutToolStripMenuItem");
+                Assert.StartsWith("About fenveTor | ", shown);
+                Assert.Contains("Contoso Instruments", shown);
+            });
+        }
+    }
+}
