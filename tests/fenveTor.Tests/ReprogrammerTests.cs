@@ -51,6 +51,27 @@ namespace fenveTor.Tests
         }
 
         [Fact]
+        public void StartsWithThePortFenveTorPasses()
+        {
+            Ui.Run(() =>
+            {
+                string port = null;
+                Timer look = new Timer { Interval = 50 };
+                look.Tick += (s, e) =>
+                {
+                    Form1 form = Application.OpenForms.OfType<Form1>().FirstOrDefault();
+                    if (form == null) return;
+                    look.Stop();
+                    port = Ui.Get<Label>(form, "label_port").Text;
+                    form.Close();
+                };
+                look.Start();
+                typeof(Form1).Assembly.EntryPoint.Invoke(null, new object[] { new[] { "/dev/ttyV7", "debug" } });
+                Assert.Equal("Port: /dev/ttyV7", port);
+            });
+        }
+
+        [Fact]
         public void MissingHexFileSaysSo()
         {
             Ui.Run(() =>

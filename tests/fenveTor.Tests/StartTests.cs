@@ -29,19 +29,38 @@ namespace fenveTor.Tests
         [InlineData("552621", "SERVICE", true, false, false)]
         [InlineData("774232", "GOLDCARD", true, false, true)]
         [InlineData("1905", "PRODUCTION", true, true, false)]
-        public void PasscodeSetsTheLevelTheTabsAndTheServiceMenu(string passcode, string title, bool service, bool production, bool serviceMenu)
+        public void LogonOpensTheMainWindowAtThePasscodesLevel(string passcode, string title, bool service, bool production, bool serviceMenu)
         {
             Ui.Run(() =>
             {
-                Form_main form = App.Start(passcode);
+                App.Settings("Port", "/dev/null-port", "Logon_passcode_text", "Code", "Logon_version_text", "V 1.2");
+                FrmLogon logon = new FrmLogon(new string[0]);
+                Assert.Equal("Code", Ui.Get<Label>(logon, "label_passcode").Text);
+                Assert.Equal("V 1.2", Ui.Get<Label>(logon, "label_version").Text);
+                logon.Show();
+                Ui.Get<TextBox>(logon, "textBoxPasscode").Text = passcode;
+                Form_main form = null;
+                string[] tabs = null;
+                string selected = null;
+                Ui.OnDialog(f =>
+                {
+                    if (!(f is Form_main)) return false;
+                    form = (Form_main)f;
+                    tabs = Tabs(form);
+                    selected = Ui.Get<TabControl>(form, "Main_tab_control").SelectedTab.Name;
+                    form.Close();
+                    return true;
+                });
+                Ui.Press(logon, "button_OK");
                 Assert.Equal("fenveTor - Logged on as " + title, form.Text);
                 Assert.Empty(Ui.Messages);
-                Assert.Equal(service, Tabs(form).Contains("tabSevice"));
-                Assert.Equal(production, Tabs(form).Contains("tabProduction"));
+                Assert.Equal(service, tabs.Contains("tabSevice"));
+                Assert.Equal(production, tabs.Contains("tabProduction"));
+                if (production) Assert.Equal("tabProduction", selected);
                 Assert.Equal(serviceMenu, Ui.Get<ToolStripMenuItem>(form, "debugServiceToolStripMenuItem").Available);
                 Assert.Equal(passcode != "", Ui.Get<ToolStripMenuItem>(form, "reProgramUnitToolStripMenuItem").Enabled);
                 Assert.Equal(passcode != "", Ui.Get<ToolStripMenuItem>(form, "setHardDefaultValuesP88ToolStripMenuItem").Available);
-                if (production) Assert.Equal("tabProduction", Ui.Get<TabControl>(form, "Main_tab_control").SelectedTab.Name);
+                Assert.True(logon.IsDisposed);
             });
         }
 
@@ -199,22 +218,44 @@ namespace fenveTor.Tests
         }
 
         [Fact]
-        public void AboutShowsTheProductAndCompany()
+        public void RunningEchoStopsOtherCommands()
+        {
+            using (StandIn device = new StandIn())
+            {
+                Ui.Run(() =>
+                {
+                    Form_main form = App.Start("1905", device);
+                    TextBox box = Ui.Get<TextBox>(form, "textBoxP105");
+                    System.Drawing.Color before = box.BackColor;
+                    Ui.Press(form, "buttonRegularEcho");
+                    Ui.Press(form, "buttonReadP105");
+                    Assert.Equal(new[] { "Regular echo in progress: Regular echo is currently running!!!\nPlease stop the process." }, Ui.Messages);
+                    Assert.Equal(before, box.BackColor);
+                    Ui.Press(form, "buttonRegularEcho");
+                    Ui.Until(() => Ui.Get<Button>(form, "buttonRegularEcho").Text == "Off", "the echo to stop", 30);
+                });
+            }
+        }
+
+        [Fact]
+        public void AboutShowsTheSettings()
         {
             Ui.Run(() =>
             {
-                Form_main form = App.Start("");
-                string shown = null;
+                App.Settings("Port", "/dev/null-port", "Logon_version_text", "V 1.2");
+                Form_main form = new Form_main(new FrmLogon(new string[0]).Icon, "");
+                form.Show();
+                string[] shown = null;
                 Ui.OnDialog(f =>
                 {
                     if (!(f is FrmAbout)) return false;
-                    shown = f.Text + " | " + string.Join(" | ", Ui.All<Label>(f).Select(l => l.Text).Where(t => t != ""));
+                    shown = Ui.All<Label>(f).Select(l => l.Text).ToArray();
                     f.Close();
                     return true;
                 });
                 Ui.Menu(form, "aboutToolStripMenuItem");
-                Assert.StartsWith("About fenveTor | ", shown);
-                Assert.Contains("Contoso Instruments", shown);
+                string fileVersion = "File version " + System.Diagnostics.FileVersionInfo.GetVersionInfo(Application.ExecutablePath).FileVersion;
+                Assert.Equal(new[] { "Contoso Instruments", fileVersion, "V 1.2", "fenveTor" }, shown.Where(t => t != "").OrderBy(t => t, StringComparer.Ordinal));
             });
         }
     }
