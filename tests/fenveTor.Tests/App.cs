@@ -4,6 +4,7 @@ using System.IO;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
+using Timer = System.Windows.Forms.Timer;
 
 namespace fenveTor.Tests
 {
@@ -40,6 +41,29 @@ namespace fenveTor.Tests
             form.Show();
             if (device != null) Ui.Until(() => Ui.Get<ComboBox>(form, "comboBoxModBusIDs").Text != "", "the start-up search to find the stand-in");
             return form;
+        }
+
+        /// <summary>
+        /// Pumps until the sequencer and the Modbus command have finished.
+        /// </summary>
+        public static void WaitIdle(Form_main form)
+        {
+            Modbus modbus = Ui.Get<Modbus>(form, "modbus");
+            Timer timer4 = Ui.Get<Timer>(form, "timer4");
+            Ui.Until(() => !timer4.Enabled && (modbus.timer1ModbusState == Modbus.Timer1ModbusStates.idle || modbus.timer1ModbusState == Modbus.Timer1ModbusStates.end), "the program to finish its commands");
+        }
+
+        /// <summary>
+        /// Types the value into the parameter's box (typing marks it), presses Enter and waits
+        /// until the device confirms it.
+        /// </summary>
+        public static void Write(Form_main form, string pnum, string value)
+        {
+            TextBox box = Ui.Get<TextBox>(form, "textBoxP" + pnum);
+            box.BackColor = Globals.colorWarning;
+            Ui.Enter(form, "textBoxP" + pnum, value);
+            Ui.Until(() => box.BackColor == Globals.colorConfirmed, "the write of P" + pnum + " to be confirmed");
+            WaitIdle(form);
         }
     }
 

@@ -24,7 +24,7 @@ namespace fenveTor.Tests
                 {
                     Form_main form = App.Start("", device);
                     Ui.Press(form, "buttonReadAllDistance");
-                    ParameterTests.WaitIdle(form);
+                    App.WaitIdle(form);
                     Ui.AnswerFile(file);
                     Ui.Menu(form, "saveParametersToFileToolStripMenuItem");
                 });
@@ -47,10 +47,10 @@ namespace fenveTor.Tests
                 {
                     Form_main form = App.Start("", device);
                     Ui.Press(form, "buttonReadAllDistance");
-                    ParameterTests.WaitIdle(form);
+                    App.WaitIdle(form);
                     Ui.AnswerFile(file);
                     Ui.Menu(form, "saveParametersToFileToolStripMenuItem");
-                    ParameterTests.WriteAndConfirm(form, "105", "3.5");
+                    App.Write(form, "105", "3.5");
                     Ui.Get<TextBox>(form, "textBoxP107").Text = "";
 
                     Ui.AnswerFile(file);

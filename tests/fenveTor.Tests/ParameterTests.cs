@@ -85,7 +85,7 @@ namespace fenveTor.Tests
                 Ui.Run(() =>
                 {
                     Form_main form = App.Start("1905", device);
-                    WriteAndConfirm(form, "105", "3.5");
+                    App.Write(form, "105", "3.5");
                     Answer("special parameter", "Cancel");
                     InDialog<FormSingleParameterProgramming>(() => Ui.Menu(form, "singleParameterProgrammingToolStripMenuItem"), dialog =>
                     {
@@ -150,7 +150,7 @@ namespace fenveTor.Tests
                 {
                     Form_main form = App.Start("", device);
                     Ui.Press(form, "buttonReadAllDistance");
-                    WaitIdle(form);
+                    App.WaitIdle(form);
                     Assert.Equal("6", Ui.Get<TextBox>(form, "textBoxP105").Text);
                     Assert.Equal("5.7", Ui.Get<TextBox>(form, "textBoxP106").Text);
                     Assert.Equal("0.3", Ui.Get<TextBox>(form, "textBoxP107").Text);
@@ -169,7 +169,7 @@ namespace fenveTor.Tests
                     Form_main form = App.Start("", device);
                     Ui.Menu(form, "getParametersFromUnitToolStripMenuItem");
                     Ui.Until(() => Ui.Get<TextBox>(form, "textBoxP953").Text != "", "all parameters to be read", 30);
-                    WaitIdle(form);
+                    App.WaitIdle(form);
                     Assert.Equal("6", Ui.Get<TextBox>(form, "textBoxP105").Text);
                     Assert.Equal("1", Ui.Get<TextBox>(form, "textBoxP133").Text);
                     Assert.Equal("342.72", Ui.Get<TextBox>(form, "textBoxP860").Text);
@@ -188,7 +188,7 @@ namespace fenveTor.Tests
                     Form_main form = App.Start("1905", device);
                     Ui.Menu(form, "getParametersFromUnitToolStripMenuItem");
                     Ui.Until(() => Ui.Get<TextBox>(form, "textBoxP953").Text != "", "all parameters to be read", 30);
-                    WaitIdle(form);
+                    App.WaitIdle(form);
                     Ui.Get<TextBox>(form, "textBoxP105").Text = "3.5";
                     Ui.Menu(form, "sendParametersToUnitToolStripMenuItem");
                     Ui.Until(() => Ui.Messages.Any(m => m.StartsWith("Write Parameters Results")), "the results of the write", 30);
@@ -212,10 +212,10 @@ namespace fenveTor.Tests
                 Ui.Run(() =>
                 {
                     Form_main form = App.Start("1905", device);
-                    WriteAndConfirm(form, "105", "3.5");
+                    App.Write(form, "105", "3.5");
                     Answer(offer, "Cancel");
                     Ui.Menu(form, menuItem);
-                    WaitIdle(form);
+                    App.WaitIdle(form);
                     Assert.Contains(Ui.Messages, m => m.StartsWith(confirmation));
                     Assert.Contains(Ui.Messages, m => m.StartsWith("Read Parameters: The parameter " + offer));
                     Assert.Equal("6", ReadBack(form, "105"));
@@ -232,8 +232,8 @@ namespace fenveTor.Tests
                 {
                     Form_main form = App.Start("", device);
                     Ui.Press(form, "buttonReadAllDistance");
-                    WaitIdle(form);
-                    WriteAndConfirm(form, "105", "3.5");
+                    App.WaitIdle(form);
+                    App.Write(form, "105", "3.5");
                     DataGridView grid = form.dataGridViewParams;
                     Func<string, DataGridViewRow> row = p => grid.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => (r.Cells[0].Value as string) == p);
 
@@ -266,7 +266,7 @@ namespace fenveTor.Tests
                 Ui.Run(() =>
                 {
                     Form_main form = App.Start("", device);
-                    WriteAndConfirm(form, "105", "3.5");
+                    App.Write(form, "105", "3.5");
                     string preview = null;
                     bool printDialog = false;
                     InDialog<FormPrintParameters>(() => Ui.Menu(form, "printParametersToolStripMenuItem"), dialog =>
@@ -333,7 +333,7 @@ namespace fenveTor.Tests
                     foreach (string[] units in new[] { new[] { "2", " cm" }, new[] { "4", " ft" } })
                     {
                         Answer("P104 (Measurement unit) was modified", "Cancel");
-                        WriteAndConfirm(form, "104", units[0]);
+                        App.Write(form, "104", units[0]);
                         distance.Text = "";
                         Ui.Press(form, "buttonReadF004");
                         Ui.Until(() => distance.Text != "", "the distance to be read");
@@ -373,7 +373,7 @@ namespace fenveTor.Tests
                     Assert.Contains("Max: 100", tip.Split('\n'));
 
                     Answer("P104 (Measurement unit) was modified", "Cancel");
-                    WriteAndConfirm(form, "104", "2");
+                    App.Write(form, "104", "2");
                     tip = form.toolTip1.GetToolTip(box);
                     Assert.Contains("Units: cm", tip.Split('\n'));
                     Assert.Contains("Max: 10000", tip.Split('\n'));
@@ -392,39 +392,16 @@ namespace fenveTor.Tests
         }
 
         /// <summary>
-        /// Pumps until the sequencer and the Modbus command have finished.
-        /// </summary>
-        internal static void WaitIdle(Form_main form)
-        {
-            Modbus modbus = Ui.Get<Modbus>(form, "modbus");
-            Timer timer4 = Ui.Get<Timer>(form, "timer4");
-            Ui.Until(() => !timer4.Enabled && (modbus.timer1ModbusState == Modbus.Timer1ModbusStates.idle || modbus.timer1ModbusState == Modbus.Timer1ModbusStates.end), "the program to finish its commands");
-        }
-
-        /// <summary>
-        /// Types the value into the parameter's box (typing marks it), presses Enter and waits
-        /// until the device confirms it.
-        /// </summary>
-        internal static void WriteAndConfirm(Form_main form, string pnum, string value)
-        {
-            TextBox box = Ui.Get<TextBox>(form, "textBoxP" + pnum);
-            box.BackColor = Globals.colorWarning;
-            Ui.Enter(form, "textBoxP" + pnum, value);
-            Ui.Until(() => box.BackColor == Globals.colorConfirmed, "the write of P" + pnum + " to be confirmed");
-            WaitIdle(form);
-        }
-
-        /// <summary>
         /// Empties the parameter's box and reads it from the device with its read button.
         /// </summary>
         static string ReadBack(Form_main form, string pnum)
         {
-            WaitIdle(form);
+            App.WaitIdle(form);
             TextBox box = Ui.Get<TextBox>(form, "textBoxP" + pnum);
             box.Text = "";
             Ui.Press(form, "buttonReadP" + pnum);
             Ui.Until(() => box.Text != "", "P" + pnum + " to be read back");
-            WaitIdle(form);
+            App.WaitIdle(form);
             return box.Text;
         }
 

@@ -47,7 +47,7 @@ namespace fenveTor.Tests
                     }
                     Assert.Equal("m3", Ui.Get<TextBox>(form, "textBoxP605_VolumeUnits").Text);
                     Dictionary<string, string> written = new Dictionary<string, string> { { "P600", "3" }, { "P601", "2.5" }, { "P602", "1.5" }, { "P603", "0.5" }, { "P605", "4" }, { "P606", "2" } };
-                    foreach (KeyValuePair<string, string> w in written) Write(form, "textBox" + w.Key, w.Value);
+                    foreach (KeyValuePair<string, string> w in written) App.Write(form, w.Key.Substring(1), w.Value);
                     for (int p = 600; p <= 607; p++) Ui.Get<TextBox>(form, "textBoxP" + p).Text = "";
                     Ui.Press(form, "buttonReadAllConversion");
                     Ui.Until(() => Ui.Get<TextBox>(form, "textBoxP607").Text != "", "the conversion group to be read");
@@ -79,9 +79,9 @@ namespace fenveTor.Tests
                 Ui.Run(() =>
                 {
                     Form_main form = App.Start("1905", device);
-                    Write(form, "textBoxP612", "2");
-                    Write(form, "textBoxP613", "50");
-                    Write(form, "textBoxP627", "70");
+                    App.Write(form, "612", "2");
+                    App.Write(form, "613", "50");
+                    App.Write(form, "627", "70");
                     for (int p = 610; p <= 641; p++) Ui.Get<TextBox>(form, "textBoxP" + p).Text = "";
                     Ui.Get<TextBox>(form, "textBoxP696").Text = "";
                     Ui.Get<TextBox>(form, "textBoxP697").Text = "";
@@ -109,8 +109,8 @@ namespace fenveTor.Tests
                 Ui.Run(() =>
                 {
                     Form_main form = App.Start("1905", device);
-                    Write(form, "textBoxP612", "2");
-                    Write(form, "textBoxP613", "50");
+                    App.Write(form, "612", "2");
+                    App.Write(form, "613", "50");
                     Ui.Press(form, "buttonResetReadBreakPoints");
                     Ui.Until(() => Ui.Get<TextBox>(form, "textBoxP696").BackColor == Globals.colorWarning, "the breakpoints to be reset and read");
                     Assert.Equal("0", Ui.Get<TextBox>(form, "textBoxP612").Text);
@@ -120,17 +120,6 @@ namespace fenveTor.Tests
                     Assert.Empty(Ui.Messages);
                 });
             }
-        }
-
-        /// <summary>
-        /// Types a value into a parameter box and presses Enter, waiting until the device echoed it.
-        /// </summary>
-        static void Write(Form_main form, string box, string text)
-        {
-            TextBox textBox = Ui.Get<TextBox>(form, box);
-            textBox.BackColor = Globals.colorWarning;
-            Ui.Enter(form, box, text);
-            Ui.Until(() => textBox.BackColor == Globals.colorConfirmed, box + " to be written");
         }
     }
 }
