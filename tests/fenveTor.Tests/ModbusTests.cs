@@ -53,7 +53,7 @@ namespace fenveTor.Tests
                     Form_main form = StartWithNoDevice(line);
                     TextBox progress = Ui.Get<TextBox>(form, "textBoxProgress");
 
-                    Ui.Enter(form, "textBoxP105", "5");
+                    Ui.Enter(form, "textBoxP105", "2");
                     Answer(form, line, "01 86 0C 42 65");
                     Ui.Until(() => progress.Text.StartsWith("Writing Parameter: P105 = "), "the reply to be handled");
                     Assert.EndsWith(" - FAIL", progress.Text);

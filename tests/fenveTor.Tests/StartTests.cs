@@ -19,6 +19,22 @@ namespace fenveTor.Tests
             return Ui.Get<ToolStripStatusLabel>(form, "toolStripComPortName").Text + " " + Ui.Get<ToolStripStatusLabel>(form, "toolStripComPortStatus").Text;
         }
 
+        /// <summary>
+        /// The command line of a running process of this executable, which is stopped.
+        /// </summary>
+        static string[] Started(string executable)
+        {
+            foreach (string process in Directory.GetDirectories("/proc").Where(d => Path.GetFileName(d).All(char.IsDigit)))
+            {
+                string[] arguments;
+                try { arguments = File.ReadAllText(Path.Combine(process, "cmdline")).Split('\0'); } catch (IOException) { continue; }
+                if (!arguments.Contains(executable)) continue;
+                try { System.Diagnostics.Process.GetProcessById(int.Parse(Path.GetFileName(process))).Kill(); } catch (ArgumentException) { }
+                return arguments;
+            }
+            return null;
+        }
+
         static void DoubleClick(ToolStripItem item)
         {
             typeof(ToolStripItem).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(item, new object[] { EventArgs.Empty });
@@ -234,6 +250,30 @@ namespace fenveTor.Tests
                     Ui.Press(form, "buttonRegularEcho");
                     Ui.Until(() => Ui.Get<Button>(form, "buttonRegularEcho").Text == "Off", "the echo to stop", 30);
                 });
+            }
+        }
+
+        [Fact]
+        public void ReProgramUnitStartsTheReprogrammerWithThePort()
+        {
+            // The program looks for the re-programmer beside its executable, here the test host.
+            string beside = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), Globals.ReprogrammerGeneric);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Globals.ReprogrammerGeneric), beside);
+            try
+            {
+                Ui.Run(() =>
+                {
+                    Form_main form = App.Start("1905");
+                    Ui.Menu(form, "reProgramUnitToolStripMenuItem");
+                    Assert.StartsWith("Open Re-programmer: The Re-programmer software will be opened", Ui.Messages.Single());
+                    string[] started = null;
+                    Ui.Until(() => (started = Started(beside)) != null, "the re-programmer to start", 10);
+                    Assert.Equal("/dev/null-port", started[Array.IndexOf(started, beside) + 1]);
+                });
+            }
+            finally
+            {
+                File.Delete(beside);
             }
         }
 
