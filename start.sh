@@ -1,7 +1,7 @@
 #!/usr/bin/env bash
 # Start command: builds everything, links fenveTor to the transmitter stand-in (stubs/) through a
 # socat pseudo-terminal pair, points fenveTor's <Port> setting at its end and runs fenveTor under
-# Mono. socat and the stand-in stop when fenveTor exits.
+# Mono. socat and the stand-in stop when the last fenveTor (File → Restart starts a new one) exits.
 set -euo pipefail
 
 root="$(cd "$(dirname "$0")" && pwd)"
@@ -28,3 +28,5 @@ else
 fi
 
 MONO_IOMAP=all LD_PRELOAD="$root/stubs/ptyshim.so" mono "$root/001_fenveTor/bin/Debug/net48/fenveTor.exe"
+# File → Restart starts a new fenveTor before this one exits: the link stays while one runs
+while pgrep -f "$root/001_fenveTor/bin/Debug/net48/fenveTor.exe" >/dev/null; do sleep 1; done

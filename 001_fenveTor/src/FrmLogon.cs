@@ -80,16 +80,17 @@ namespace fenveTor
         {
             Hide();
             // The program ends when the main window closes, or when it fails to open.
+            // Modeless, so that Application.Exit (File → Restart) ends the program's one loop.
             try
             {
-                using (Form_main form_main = new Form_main(Icon, textBoxPasscode.Text))
-                {
-                    form_main.ShowDialog();
-                }
+                Form_main form_main = new Form_main(Icon, textBoxPasscode.Text);
+                form_main.FormClosed += delegate { Close(); };
+                form_main.Show();
             }
-            finally
+            catch
             {
                 Close();
+                throw;
             }
         }
 

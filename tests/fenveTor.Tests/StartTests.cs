@@ -2,8 +2,10 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
+using Timer = System.Windows.Forms.Timer;
 
 namespace fenveTor.Tests
 {
@@ -55,29 +57,45 @@ namespace fenveTor.Tests
                 Assert.Equal("V 1.2", Ui.Get<Label>(logon, "label_version").Text);
                 logon.Show();
                 Ui.Get<TextBox>(logon, "textBoxPasscode").Text = passcode;
-                Form_main form = null;
-                string[] tabs = null;
-                string selected = null;
-                Ui.OnDialog(f =>
-                {
-                    if (!(f is Form_main)) return false;
-                    form = (Form_main)f;
-                    tabs = Tabs(form);
-                    selected = Ui.Get<TabControl>(form, "Main_tab_control").SelectedTab.Name;
-                    form.Close();
-                    return true;
-                });
                 Ui.Press(logon, "button_OK");
+                Form_main form = Application.OpenForms.OfType<Form_main>().Single();
+                string[] tabs = Tabs(form);
                 Assert.Equal("fenveTor - Logged on as " + title, form.Text);
                 Assert.Empty(Ui.Messages);
                 Assert.Equal(service, tabs.Contains("tabSevice"));
                 Assert.Equal(production, tabs.Contains("tabProduction"));
-                if (production) Assert.Equal("tabProduction", selected);
+                if (production) Assert.Equal("tabProduction", Ui.Get<TabControl>(form, "Main_tab_control").SelectedTab.Name);
                 Assert.Equal(serviceMenu, Ui.Get<ToolStripMenuItem>(form, "debugServiceToolStripMenuItem").Available);
                 Assert.Equal(passcode != "", Ui.Get<ToolStripMenuItem>(form, "reProgramUnitToolStripMenuItem").Enabled);
                 Assert.Equal(passcode != "", Ui.Get<ToolStripMenuItem>(form, "setHardDefaultValuesP88ToolStripMenuItem").Available);
+                Assert.False(logon.Visible);
+                form.Close();
                 Assert.True(logon.IsDisposed);
             });
+        }
+
+        /// <summary>
+        /// File → Restart starts the new instance, then ends this one with Application.Exit, which
+        /// must end the loop that Program.Main runs for the logon form. The program runs on a
+        /// thread of its own, as in its process.
+        /// </summary>
+        [Fact]
+        public void ApplicationExitAfterLogonEndsTheProgramsLoop()
+        {
+            App.Settings("Port", "/dev/null-port");
+            Thread program = new Thread(() =>
+            {
+                FrmLogon logon = new FrmLogon(new string[0]);
+                Timer press = new Timer { Interval = 200 }, exit = new Timer { Interval = 1000 };
+                press.Tick += (s, e) => { press.Stop(); exit.Start(); Ui.Press(logon, "button_OK"); };
+                exit.Tick += (s, e) => { exit.Stop(); Application.Exit(); };
+                press.Start();
+                Application.Run(logon);
+            });
+            program.SetApartmentState(ApartmentState.STA);
+            program.IsBackground = true;
+            program.Start();
+            Assert.True(program.Join(30000), "the program's loop went on after Application.Exit");
         }
 
         [Fact]
