@@ -466,7 +466,8 @@ namespace fenveTor
             for (int iPNumber = 0; iPNumber < LastParameterIndex; iPNumber++)
             {
                 // Special cases when a doesnt have physical units, it must be readed as number
-                if (Parameters.listTextBoxesP[iPNumber] == null || iPNumber == 132 || iPNumber == 25)
+                // A box that is not on the window (a removed tab) is checked as no box.
+                if (Parameters.listTextBoxesP[iPNumber] == null || iPNumber == 132 || iPNumber == 25 || Parameters.listTextBoxesP[iPNumber].FindForm() == null)
                 {
                     ErrorFlag = Globals.NumberError(null, Parameters.GetPNumberStringWithFormatPXXX(iPNumber), iPNumber);
 

@@ -907,7 +907,7 @@ namespace fenveTor
             float value;
             try
             {
-                // Indexes above 145 are sent as 0. Without a textbox, and for index 25, the stored
+                // Indexes above 145 are sent as 0. Without a textbox (on the window), and for index 25, the stored
                 // value is sent. Index 132 always uses the stored value. Otherwise the textbox
                 // text is parsed in the current culture.
                 if (commands.index > 145)
@@ -916,7 +916,7 @@ namespace fenveTor
                 }
                 else if (!(Parameters.listTextBoxesP[commands.index] != null &&
                         commands.index != 132) ||
-                        commands.index == 25)
+                        commands.index == 25 || Parameters.listTextBoxesP[commands.index].FindForm() == null)
                 {
                     value = Parameters.GetValue((int)commands.index);
                 }

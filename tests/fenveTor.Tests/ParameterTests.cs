@@ -178,26 +178,29 @@ namespace fenveTor.Tests
             }
         }
 
-        [Fact]
-        public void SendParametersWritesTheBoxesAndListsTheRefused()
+        [Theory]
+        [InlineData("1905", "105", "3.5", "Fails: \nP092, P101")]
+        [InlineData("", "870", "25", "Possible reasons")]
+        public void SendParametersWritesTheBoxesAndListsTheRefused(string passcode, string pnum, string value, string fails)
         {
             using (StandIn device = new StandIn())
             {
                 Ui.Run(() =>
                 {
-                    Form_main form = App.Start("1905", device);
+                    Form_main form = App.Start(passcode, device);
                     Ui.Menu(form, "getParametersFromUnitToolStripMenuItem");
                     Ui.Until(() => Ui.Get<TextBox>(form, "textBoxP953").Text != "", "all parameters to be read", 30);
                     App.WaitIdle(form);
-                    Ui.Get<TextBox>(form, "textBoxP105").Text = "3.5";
+                    Ui.Get<TextBox>(form, "textBoxP" + pnum).Text = value;
                     Ui.Menu(form, "sendParametersToUnitToolStripMenuItem");
                     Ui.Until(() => Ui.Messages.Any(m => m.StartsWith("Write Parameters Results")), "the results of the write", 30);
                     string[] results = Ui.Messages.Last().Split(new[] { "\n\n" }, StringSplitOptions.None);
-                    Assert.Contains("P105", results[0]);
+                    Assert.Contains("P" + pnum, results[0]);
                     Assert.StartsWith("Parameters not written: \n", results[1]);
                     Assert.Contains("P926", results[1]);
-                    Assert.Equal("Fails: \nP092, P101", results[2]);
-                    Assert.Equal("3.5", ReadBack(form, "105"));
+                    Assert.StartsWith(fails, results[2]);
+                    Assert.Equal(3, Ui.Messages.Count);
+                    Assert.Equal(value, ReadBack(form, pnum));
                 });
             }
         }
