@@ -155,7 +155,7 @@ namespace fenveTor
                     tempDatemPoints[loss_limit_index * 2 + 1] = (float)y_point;
                     double axis_x_maximum = chart1.ChartAreas[0].AxisX.Maximum;
                     ChartControl.update_datem_points(chart1, tempDatemPoints, false);
-                    selected_point = null;
+                    selected_point = null; x_y_point_ok = false;
                 }
                 if (!checkBoxViewDatemPoints.Checked)
                 {

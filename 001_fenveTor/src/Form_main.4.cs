@@ -161,13 +161,13 @@ namespace fenveTor
                     // The argument order must match the placeholders. num is the parameter
                     // temperature, num3 (runtime 22) is shown in mV, and num2 (runtime 2) is shown
                     // in %.
-                    string text18 = string.Format(Globals.g_culture, "{0}\t= {1}\r\n{2}\t= {3}\r\n{4}\t= {5}\r\n{6}\t= {7:0.00} °C\r\n{8}\t= {9,2:#0} mV\r\n{10}\t= {11,2:#0} %\r\n{12}\t= {13}", text4, text13, text5, text14, text6, text15, text7, num, text8, num3, text9, num2, text10, text);
+                    string text18 = string.Format(Globals.g_culture, "{0}\t= {1}\n{2}\t= {3}\n{4}\t= {5}\n{6}\t= {7:0.00} °C\n{8}\t= {9,2:#0} mV\n{10}\t= {11,2:#0} %\n{12}\t= {13}", text4, text13, text5, text14, text6, text15, text7, num, text8, num3, text9, num2, text10, text);
                     string text19 = "";
                     // Date and time lines are added only in mode 2. In other modes the box holds
                     // seven lines.
                     if (runtimeFramesMode == 2)
                     {
-                        text19 = string.Format(Globals.g_culture, "\r\n\r\n{0}\t= {1}\r\n{2}\t= {3}", text11, text16, text12, text17);
+                        text19 = string.Format(Globals.g_culture, "\n\n{0}\t= {1}\n{2}\t= {3}", text11, text16, text12, text17);
                     }
                     richTextBoxTraceTextInfo.Text = text18 + text19;
                     // Resize after setting Text, because the size is measured from the rendered

@@ -694,7 +694,7 @@ namespace fenveTor
                 s_input = s_input.Replace(',', '.');
             
             float value = 0.0f;
-            if (float.TryParse(s_input, System.Globalization.NumberStyles.Number, cult, out value))
+            if (float.TryParse(s_input, System.Globalization.NumberStyles.Float, cult, out value))
                 return value;
             else
                 return 0.0f;

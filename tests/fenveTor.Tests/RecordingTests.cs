@@ -84,6 +84,7 @@ namespace fenveTor.Tests
                     Ui.Until(() => number.Text == "5", "the first recorded trace");
                     Assert.Equal("Total: 3; from 5 to 7", Ui.Get<Label>(form, "labelTraceTotals").Text);
                     Assert.Equal("7.25", Ui.Get<TextBox>(form, "textBoxP105").Text);
+                    Assert.Equal(23100420f, Parameters.GetValue(Parameters.GetIndexFromPNumber(928)));
                     AssertShows(chart, 5);
                     Ui.Until(() => number.Text == "7", "the last recorded trace");
                     AssertShows(chart, 7);
@@ -152,6 +153,7 @@ namespace fenveTor.Tests
             }
             int p105 = Parameters.GetIndexFromPNumber(105);
             Parameters.SetValue(p105, 7.25f);
+            Parameters.SetValue(Parameters.GetIndexFromPNumber(928), 23100417);
             Call(recorder, "PoulateTraceDatasetWithTables", data);
             Call(recorder, "PopulateTraceDatasetWithDataFromParametersFloatsAndIntegers", data);
             Call(recorder, "SaveDataSetTraceToXml", data, file);

@@ -20,7 +20,7 @@ namespace fenveTor.Tests
                     Form_main form = App.Start("1905", device);
                     Chart chart = Ui.Get<Chart>(form, "chart1");
                     Button echo = Ui.Get<Button>(form, "buttonRegularEcho");
-                    RichTextBox status = Ui.Get<RichTextBox>(form, "richTextBoxTraceTextInfo");
+                    RichTextBox status = Ui.Show<RichTextBox>(form, "richTextBoxTraceTextInfo");
                     Ui.Press(form, "buttonRegularEcho");
                     Assert.Equal("On", echo.Text);
                     TextAnnotation serial = Ui.Get<TextAnnotation>(form, "annotationSerialNo");
@@ -28,6 +28,7 @@ namespace fenveTor.Tests
                     Assert.Equal(Ui.Get<TextBox>(form, "textBoxP928").Text, serial.Text.Trim());
                     Assert.Equal(255 * 3.921, chart.Series[7].Points[0].YValues[0], 3);
                     Assert.Contains("40 mV", status.Text);
+                    Assert.True(status.GetPositionFromCharIndex(status.TextLength).Y + status.Font.Height <= status.Height, "the status box shows all its lines");
                     Ui.Press(form, "buttonRegularEcho");
                     Ui.Until(() => echo.Text == "Off", "the echo to stop");
                     double[] last = chart.Series[6].Points.Select(p => p.YValues[0]).ToArray();
@@ -268,6 +269,15 @@ namespace fenveTor.Tests
                     Assert.Equal(12, chart.Series[12].Points.Count);
                     Axis x = chart.ChartAreas[0].AxisX, y = chart.ChartAreas[0].AxisY;
                     double px = x.ValueToPixelPosition(1.0);
+                    Mouse(chart, "OnMouseDown", px, y.ValueToPixelPosition(340));
+                    Mouse(chart, "OnMouseMove", px, y.ValueToPixelPosition(500));
+                    Mouse(chart, "OnMouseUp", px, y.ValueToPixelPosition(500));
+                    Assert.Equal(500, chart.Series[12].Points[3].YValues[0], 5.0);
+                    view.Checked = false;
+                    view.Checked = true;
+                    Mouse(chart, "OnMouseDown", x.ValueToPixelPosition(3.0), y.ValueToPixelPosition(900));
+                    Mouse(chart, "OnMouseUp", x.ValueToPixelPosition(3.0), y.ValueToPixelPosition(900));
+                    Assert.Equal(340, chart.Series[12].Points[3].YValues[0], 5.0);
                     Mouse(chart, "OnMouseDown", px, y.ValueToPixelPosition(340));
                     Mouse(chart, "OnMouseMove", px, y.ValueToPixelPosition(600));
                     Mouse(chart, "OnMouseUp", px, y.ValueToPixelPosition(600));
