@@ -19,6 +19,7 @@ namespace Transmitter
         const byte DATA_ABOVE_MAX = 12;
 
         const int LOGON_ADDRESS = 1000;
+        const float PRODUCTION_LOGON = 1905;
         const int SAVE_CALIBRATION_ADDRESS = 1001;
         const int RUNTIME_FLOATS = 24;
         const int RUNTIME_INTS_ADDRESS = 200;
@@ -224,10 +225,12 @@ namespace Transmitter
             return Frame(new byte[] { modbusID, frame[1], frame[2], frame[3], frame[4], frame[5] });
         }
 
-        static byte Refusal(int index, float value)
+        byte Refusal(int index, float value)
         {
             if (index < 0) return INVALID_ADDRESS;
-            if (Parameters.GetRW(index) != RWMode.RD_WR) return INVALID_ACCESS;
+            // After the production logon, production may also write its read-only parameters
+            bool production = logonCode == PRODUCTION_LOGON && Parameters.GetRW(index) == RWMode.RD && Parameters.GetlogLevelAllowedToWrite(index) == LogonLevels.PROD_4;
+            if (Parameters.GetRW(index) != RWMode.RD_WR && !production) return INVALID_ACCESS;
             if (float.IsNaN(value)) return INVALID_DATA;
             // Limits in the units P104 and P605 select, as the program checks them
             if (value < Parameters.GetFloatAndConvertToMeasurementOrVolumeUnits((POffset)index, InfoFields.min)) return DATA_BELOW_MIN;

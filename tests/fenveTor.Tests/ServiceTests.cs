@@ -188,7 +188,7 @@ namespace fenveTor.Tests
         }
 
         [Fact]
-        public void ProductionLogonShowsTheLevel()
+        public void ProductionLogonShowsTheLevelAndLetsTheUnitTypeBeSet()
         {
             using (StandIn device = new StandIn())
             {
@@ -196,11 +196,21 @@ namespace fenveTor.Tests
                 {
                     Form_main form = App.Start("1905", device);
                     TextBox status = Ui.Get<TextBox>(form, "textBoxLogOnStatus");
+                    TextBox type = Ui.Get<TextBox>(form, "textBoxP101_ProductionTransducerType");
 
                     Ui.Press(form, "buttonProductionLogon");
                     Ui.Until(() => status.Text != "", "the logon status");
                     Assert.Equal("Production", status.Text);
                     Assert.Equal(Globals.colorConfirmed, status.BackColor);
+                    App.WaitIdle(form);
+                    type.BackColor = Globals.colorWarning;
+                    Ui.Enter(form, "textBoxP101_ProductionTransducerType", "3");
+                    Ui.Until(() => type.BackColor == Globals.colorConfirmed, "the write of P101 to be confirmed");
+                    App.WaitIdle(form);
+                    type.Text = "";
+                    Ui.Press(form, "buttonReadAllProductionSetUnitType");
+                    Ui.Until(() => type.Text != "", "P101 to be read back");
+                    Assert.Equal("3", type.Text);
                 });
             }
         }
