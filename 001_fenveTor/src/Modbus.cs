@@ -907,9 +907,10 @@ namespace fenveTor
             float value;
             try
             {
-                // Indexes above 145 are sent as 0. Without a textbox (on the window), and for index 25, the stored
+                // Indexes above 145 are sent as 0. Without a textbox, and for index 25, the stored
                 // value is sent. Index 132 always uses the stored value. Otherwise the textbox
                 // text is parsed in the current culture.
+                // A box that is not on the window (a removed tab) is taken as no box.
                 if (commands.index > 145)
                 {
                     value = 0;
