@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 
@@ -155,9 +156,9 @@ namespace fenveTor
             string interval = "0.5";
             if ( !autoIntervals)
             {
-                // The string comes from double.ToString, so the current culture decides the
-                // separator and results such as 0.3 may produce more digits than the table value.
-                interval = CalculateInterval(chart1.ChartAreas[0].AxisX.Maximum - chart1.ChartAreas[0].AxisX.Minimum).ToString();
+                // The string comes from double.ToString with the invariant culture, so the
+                // separator is a dot and results such as 0.3 may produce more digits than the table value.
+                interval = CalculateInterval(chart1.ChartAreas[0].AxisX.Maximum - chart1.ChartAreas[0].AxisX.Minimum).ToString(CultureInfo.InvariantCulture);
             }
             else
             {
@@ -280,7 +281,7 @@ namespace fenveTor
 
            
             // needed to calculate number of decimal places to display and to automatically set the appropriate font size
-            float interval_value = float.Parse(interval);
+            float interval_value = float.Parse(interval, CultureInfo.InvariantCulture);
             // Approximate label count across the axis; example: a 0 to 15 axis at interval 0.5
             // gives 30 labels, which selects the smallest font tier.
             double num_max_labels = (chart1.ChartAreas[0].AxisX.Maximum - chart1.ChartAreas[0].AxisX.Minimum) / interval_value;
@@ -369,9 +370,9 @@ namespace fenveTor
 
                 // Axis X
                 int newFontSize = int.Parse(fontSize);
-                // float.Parse uses the current culture, so where the decimal separator is a comma
-                // a string like "0.5" may fail and fall into the catch below.
-                float newInterval = float.Parse(interval);
+                // float.Parse uses the invariant culture, so a string like "0.5" is read with a
+                // dot as the decimal separator whatever the current culture.
+                float newInterval = float.Parse(interval, CultureInfo.InvariantCulture);
 
                 int num_decimal_places = 0;
                 string chart_axis_x_format;

@@ -1,7 +1,9 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using Xunit;
@@ -311,6 +313,15 @@ namespace fenveTor.Tests
                     interval.SelectedItem = "2";
                     Axis x = chart.ChartAreas[0].AxisX;
                     Ui.Until(() => x.Interval == 2 && x.LabelStyle.Font.Size == 9, "the next trace to take the axis settings");
+                    // Where the decimal separator is a comma, the dot of "0.5" is still the decimal point.
+                    CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+                    Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+                    try
+                    {
+                        interval.SelectedItem = "0.5";
+                        Ui.Until(() => x.Interval == 0.5, "the next trace to take the interval");
+                    }
+                    finally { Thread.CurrentThread.CurrentCulture = culture; }
                     Ui.Press(form, "buttonRegularEcho");
                     Ui.Until(() => Ui.Get<Button>(form, "buttonRegularEcho").Text == "Off", "the echo to stop");
                 });
