@@ -132,9 +132,10 @@ namespace fenveTor
                             tempDatemPoints[loss_limit_index * 2 + 1] = tempDatemPoints[(loss_limit_index + 1) * 2 + 1];
                             loss_limit_index++; x_value1 = tempDatemPoints[loss_limit_index * 2];
                         }
-                        // The loop leaves the index one past the slot freed by the shift, so it
-                        // steps back to the gap where the dragged point goes.
-                        loss_limit_index--;
+                        // When the loop stops at a larger neighbour, it leaves the index one past
+                        // the slot freed by the shift, so it steps back to the gap where the
+                        // dragged point goes.
+                        if (x_point <= x_value1) { loss_limit_index--; }
                     }
                     else if (x_point < x_value2)
                     {
@@ -146,8 +147,9 @@ namespace fenveTor
                             tempDatemPoints[loss_limit_index * 2 + 1] = tempDatemPoints[(loss_limit_index - 1) * 2 + 1];
                             loss_limit_index--; x_value2 = tempDatemPoints[loss_limit_index * 2];
                         }
-                        // Steps forward again to the freed slot left by the upward shift.
-                        loss_limit_index++;
+                        // When the loop stops at a smaller neighbour, it steps forward again to
+                        // the freed slot left by the upward shift.
+                        if (x_point >= x_value2) { loss_limit_index++; }
                     }
                     // Writes the dragged point into the slot found above. X and Y come from the
                     // last mouse move and are narrowed to float.

@@ -284,6 +284,15 @@ namespace fenveTor.Tests
                     Mouse(chart, "OnMouseMove", px, y.ValueToPixelPosition(600));
                     Mouse(chart, "OnMouseUp", px, y.ValueToPixelPosition(600));
                     Assert.Equal(600, chart.Series[12].Points[3].YValues[0], 5.0);
+                    // The second-to-last point dragged past the last, and the second past the first.
+                    foreach (double[] drag in new[] { new[] { 6.0, 80, 7.4 }, new[] { 0.29, 582, 0.1 } })
+                    {
+                        Mouse(chart, "OnMouseDown", x.ValueToPixelPosition(drag[0]), y.ValueToPixelPosition(drag[1]));
+                        Mouse(chart, "OnMouseMove", x.ValueToPixelPosition(drag[2]), y.ValueToPixelPosition(drag[1]));
+                        Mouse(chart, "OnMouseUp", x.ValueToPixelPosition(drag[2]), y.ValueToPixelPosition(drag[1]));
+                    }
+                    double[] xs = chart.Series[12].Points.Select(p => p.XValue).ToArray();
+                    Assert.Equal(xs.OrderBy(v => v), xs);
                     Ui.Press(form, "buttonUpdateDatemPoints");
                     Ui.Until(() => !view.Checked, "the points to be written and read back");
                     Assert.Equal(600, float.Parse(p116.Text), 5.0);
