@@ -199,9 +199,16 @@ namespace fenveTor
                                 parametersNotWritten.Add(start_address);
                             }
                             commands.NextIndexOrModBusID();
-                            float value = GetValueBasedOnCurrentIndex();
-                            if (Globals.endianness == 0) value = ReverseFloat(value);
-                            commands.value = value;
+                            if (commands.cont_index >= commands.number)
+                            {
+                                SetProgressCheckEndSetValuePrintProgress();
+                            }
+                            else
+                            {
+                                float value = GetValueBasedOnCurrentIndex();
+                                if (Globals.endianness == 0) value = ReverseFloat(value);
+                                commands.value = value;
+                            }
                         }
                         else if (commands.command == 3 && !commands.read_address &&
                             (Parameters.GetRW((int)commands.index) == RWMode.RES && !commands.single_parameter))
