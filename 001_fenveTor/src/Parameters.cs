@@ -2075,7 +2075,7 @@ namespace fenveTor
                 string pnum_s = "";
 
                 // creating list of parameters that don't need to be shown. See AIQ0(jira id 205): list shows: parameter name, parameter value, parameter def, parameter units
-                string[] list_of_params_to_not_check = { "P00", "P07", "P20", "P021", "P042", "P085", "P088", "P090", "P092",
+                string[] list_of_params_to_not_check = { "P000", "P007", "P020", "P021", "P042", "P085", "P088", "P090", "P092",
                                                           "P093", "P101", "P133", "P580", "P581", "P582", "P583", "P584", "P585", "P586", "P696",
                                                           "P838", "P839", "P841","P926","P927","P928","P931", "P932", "P930", "P933", "P940", "P941", "P942", "P943", "P944",
                                                           "P999"};
@@ -2090,7 +2090,7 @@ namespace fenveTor
                 Array.Clear(changed_param_array, 0, numparams); // fill up 2D array of strings with null 
 
                 CultureInfo culture = new CultureInfo("en-US"); //change of control number format needed
-                NumberStyles style = NumberStyles.AllowDecimalPoint;
+                NumberStyles style = NumberStyles.Float;
                 int count_param_logon = listParamsLogon.Count;
                 // Sized for at most 200 logon parameters. A longer listParamsLogon throws
                 // IndexOutOfRange, and the catch below reports it.
@@ -2137,8 +2137,7 @@ namespace fenveTor
                     if (!list_all)
                     { // parameters in the list If we don't require all in the entry list we need to skip these parameters that dont need to be shown nor changed.
                         // Matching is exact against P000-style strings from
-                        // GetPNumberStringWithFormatPXXX. Only three-digit entries in the skip
-                        // list can match.
+                        // GetPNumberStringWithFormatPXXX.
                         foreach (string pnum_ignored in list_of_params_to_not_check)
                             if (pnum_ignored == pnum_s)
                             {
