@@ -19,8 +19,8 @@ namespace fenveTor
         public Print_parameters(Icon myicon)
         {
             InitializeComponent();
-            // The window icon is copied from whichever form is active at construction time.
-            Icon = ActiveForm.Icon;
+            // The window icon is the one passed in by the caller.
+            Icon = myicon;
             // BeginPrint fills the line array once per print job, before any page is drawn.
             printDocument.BeginPrint += new PrintEventHandler(OnBeginPrint);
             // PrintPage is raised once per page until HasMorePages is left false.
@@ -166,7 +166,7 @@ namespace fenveTor
             // 2nd col: PARAMETER NAME
             // 3rd col: VALUE
             // 4th col: Default
-            float[] tabStops = new float[] { (150 - 30), (440 - 30), (500 - 30), (530 - 30), (570 - 30) };
+            float[] tabStops = new float[] { (150 - 30), (440 - 150), (500 - 440), (530 - 500), (570 - 530) };
             StringFormat sf = new StringFormat();
             sf.SetTabStops(0, tabStops);
 
