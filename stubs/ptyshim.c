@@ -1,4 +1,4 @@
-/* Stand-in helper (issue 12): LD_PRELOAD library that lets Mono 6.8's SerialPort open a
+/* Stand-in helper: LD_PRELOAD library that lets Mono 6.8's SerialPort open a
    pseudo-terminal, the line to the stand-in transmitter. A pty has no modem lines and drops
    parity, so the DTR/RTS ioctls and tcsetattr with parity are made to succeed on it.
    Build: gcc -shared -fPIC -o ptyshim.so ptyshim.c -ldl */

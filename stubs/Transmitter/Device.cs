@@ -1,4 +1,4 @@
-// Stand-in for the level transmitter, which this machine lacks (issue 12): its parameters (fenveTor's
+// Stand-in for the level transmitter, which this machine lacks: its parameters (fenveTor's
 // own table), a simulated measurement, and its replies to fenveTor's Modbus RTU requests.
 using System;
 using System.Globalization;

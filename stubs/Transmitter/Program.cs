@@ -1,4 +1,4 @@
-// Stand-in for the level transmitter, which this machine lacks (issue 12). It opens one end of a
+// Stand-in for the level transmitter, which this machine lacks. It opens one end of a
 // pseudo-terminal pair (made by socat) as a plain file and answers fenveTor's Modbus RTU requests.
 // Usage: mono Transmitter.exe <pty path> [modbus id]
 using System;
