@@ -10,7 +10,7 @@ namespace Transmitter
 {
     public class Device
     {
-        // Exception codes as fenveTor's frame log names them (Modbus.2.cs)
+        // Exception codes as fenveTor's frame log names them (ModbusReceiverTransmitter.cs)
         const byte INVALID_FUNCTION = 1;
         const byte INVALID_ADDRESS = 2;
         const byte INVALID_DATA = 3;
