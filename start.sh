@@ -27,6 +27,6 @@ else
     echo "<Settings><Port>$tty_dir/ttyV0</Port></Settings>" > "$settings"
 fi
 
-MONO_IOMAP=all LD_PRELOAD="$root/stubs/ptyshim.so" mono "$root/001_fenveTor/bin/Debug/net48/fenveTor.exe"
+MONO_IOMAP=all LD_PRELOAD="$root/stubs/ptyshim.so" mono "$root/fenveTor/bin/Debug/net48/fenveTor.exe"
 # File → Restart starts a new fenveTor before this one exits: the link stays while one runs
-while pgrep -f "$root/001_fenveTor/bin/Debug/net48/fenveTor.exe" >/dev/null; do sleep 1; done
+while pgrep -f "$root/fenveTor/bin/Debug/net48/fenveTor.exe" >/dev/null; do sleep 1; done
