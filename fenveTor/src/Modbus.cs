@@ -189,8 +189,8 @@ namespace fenveTor
                                     ((Parameters.GetRW(commands.index) == RWMode.RD && Globals.LogonLevel < Parameters.GetlogLevelAllowedToWrite(commands.index))
                                     )))
                         {
-                            if (Parameters.listTextBoxesP[(int)commands.index] != null)
-                                Parameters.listTextBoxesP[(int)commands.index].BackColor = Globals.colorWarning;
+                            if (Parameters.listTextBoxesP[commands.index] != null)
+                                Parameters.listTextBoxesP[commands.index].BackColor = Globals.colorWarning;
                             Globals.ConsoleWriteLine(String.Format("P{0} Not written", GetPnumberFromIndex(commands.index)));
                             // Index 0 and reserved entries are not listed as "not written". Only
                             // access-level refusals are collected, keyed by P number.
@@ -211,7 +211,7 @@ namespace fenveTor
                             }
                         }
                         else if (commands.command == 3 && !commands.read_address &&
-                            (Parameters.GetRW((int)commands.index) == RWMode.RES && !commands.single_parameter))
+                            (Parameters.GetRW(commands.index) == RWMode.RES && !commands.single_parameter))
                         {
                             Globals.ConsoleWriteLine(String.Format("P{0} is Reserved", GetPnumberFromIndex(commands.index)));
                             commands.NextIndexOrModBusID();
@@ -926,7 +926,7 @@ namespace fenveTor
                         commands.index != 132) ||
                         commands.index == 25 || Parameters.listTextBoxesP[commands.index].FindForm() == null)
                 {
-                    value = Parameters.GetValue((int)commands.index);
+                    value = Parameters.GetValue(commands.index);
                 }
                 else
                 {
