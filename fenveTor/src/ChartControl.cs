@@ -157,7 +157,8 @@ namespace fenveTor
             if ( !autoIntervals)
             {
                 // The string comes from double.ToString with the invariant culture, so the
-                // separator is a dot and results such as 0.3 may produce more digits than the table value.
+                // separator is a dot, and results such as 0.3 may produce more digits than the
+                // table value.
                 interval = CalculateInterval(chart1.ChartAreas[0].AxisX.Maximum - chart1.ChartAreas[0].AxisX.Minimum).ToString(CultureInfo.InvariantCulture);
             }
             else
