@@ -88,6 +88,7 @@ namespace fenveTor
 
         public Boolean param_timeout = false;
         public Boolean com_error = false;
+        private Boolean value_not_parsed = false;  // set by GetValueBasedOnCurrentIndex
 
         public TextBox textBoxProgress;
         public ProgressBar progressBar;
@@ -178,8 +179,9 @@ namespace fenveTor
                                 break;
                         }
 
-                        // In a block write, reserved parameters and parameters above the current
-                        // logon level are skipped without any traffic. The textbox is marked with
+                        // In a block write, reserved parameters, parameters above the current
+                        // logon level and boxes whose text cannot be parsed are skipped without
+                        // any traffic. The textbox is marked with
                         // the warning colour. The index then advances, and the next value is
                         // loaded and byte-swapped here, because the normal preload in
                         // SetProgressCheckEndSetValuePrintProgress is not reached on this path.
@@ -187,13 +189,13 @@ namespace fenveTor
                             commands.index <= 145 &&
                             (Parameters.GetRW(commands.index) == RWMode.RES ||
                                     ((Parameters.GetRW(commands.index) == RWMode.RD && Globals.LogonLevel < Parameters.GetlogLevelAllowedToWrite(commands.index))
-                                    )))
+                                    ) || value_not_parsed))
                         {
                             if (Parameters.listTextBoxesP[commands.index] != null)
                                 Parameters.listTextBoxesP[commands.index].BackColor = Globals.colorWarning;
                             Globals.ConsoleWriteLine(String.Format("P{0} Not written", GetPnumberFromIndex(commands.index)));
-                            // Index 0 and reserved entries are not listed as "not written". Only
-                            // access-level refusals are collected, keyed by P number.
+                            // Index 0 and reserved entries are not listed as "not written". Access-level
+                            // refusals and texts that cannot be parsed are collected, keyed by P number.
                             if (Parameters.GetRW(commands.index) != RWMode.RES && commands.index != 0)
                             {
                                 parametersNotWritten.Add(start_address);
@@ -912,6 +914,7 @@ namespace fenveTor
         private float GetValueBasedOnCurrentIndex()
         {
             float value;
+            value_not_parsed = false;
             try
             {
                 // Indexes above 145 are sent as 0. Without a textbox, and for index 25, the stored
@@ -937,8 +940,9 @@ namespace fenveTor
             {
                 string message = String.Format("Error getting value based on index ({0}).\n{1}", commands.index, e.Message);
                 Globals.MessageError(message, "Error in float number");
-                // A text that cannot be parsed is reported and sent as 0.0, so the write goes
-                // ahead with zero.
+                // A text that cannot be parsed is reported, and the block write skips the
+                // parameter.
+                value_not_parsed = true;
                 value =  0.0f;
             }
             return value;

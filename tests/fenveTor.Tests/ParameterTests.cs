@@ -179,9 +179,10 @@ namespace fenveTor.Tests
         }
 
         [Theory]
-        [InlineData("1905", "105", "3.5", "Fails: \nP092, P101")]
-        [InlineData("", "870", "25", "Possible reasons")]
-        public void SendParametersWritesTheBoxesAndListsTheRefused(string passcode, string pnum, string value, string fails)
+        [InlineData("1905", "105", "3.5", "Fails: \nP092, P101", null)]
+        [InlineData("", "870", "25", "Possible reasons", null)]
+        [InlineData("1905", "105", "3.5", "Fails: \nP092, P101", "108")]
+        public void SendParametersWritesTheBoxesAndListsTheRefused(string passcode, string pnum, string value, string fails, string cleared)
         {
             using (StandIn device = new StandIn())
             {
@@ -193,14 +194,17 @@ namespace fenveTor.Tests
                     App.WaitIdle(form);
                     Ui.Get<TextBox>(form, "textBoxP" + pnum).Text = value;
                     Ui.Menu(form, "sendParametersToUnitToolStripMenuItem");
+                    // A box emptied while the upload runs is reported and skipped, not sent as 0.
+                    if (cleared != null) Ui.Get<TextBox>(form, "textBoxP" + cleared).Text = "";
                     Ui.Until(() => Ui.Messages.Any(m => m.StartsWith("Write Parameters Results")), "the results of the write", 30);
                     string[] results = Ui.Messages.Last().Split(new[] { "\n\n" }, StringSplitOptions.None);
                     Assert.Contains("P" + pnum, results[0]);
                     Assert.StartsWith("Parameters not written: \n", results[1]);
                     Assert.Contains("P926", results[1]);
                     Assert.StartsWith(fails, results[2]);
-                    Assert.Equal(3, Ui.Messages.Count);
+                    Assert.Equal(cleared == null ? 3 : 4, Ui.Messages.Count);
                     Assert.Equal(value, ReadBack(form, pnum));
+                    if (cleared != null) Assert.Equal("20", ReadBack(form, cleared));
                 });
             }
         }
