@@ -259,10 +259,10 @@ namespace fenveTor.Tests
                 Ui.Run(() =>
                 {
                     Form_main form = App.Start("1905", device);
-                    TextBox box = Ui.Get<TextBox>(form, "textBoxP105");
+                    TextBox box = Ui.Get<TextBox>(form, "textBoxP100");
                     System.Drawing.Color before = box.BackColor;
                     Ui.Press(form, "buttonRegularEcho");
-                    Ui.Press(form, "buttonReadP105");
+                    Ui.Press(form, "buttonReadP100");
                     Assert.Equal(new[] { "Regular echo in progress: Regular echo is currently running!!!\nPlease stop the process." }, Ui.Messages);
                     Assert.Equal(before, box.BackColor);
                     Ui.Press(form, "buttonRegularEcho");
