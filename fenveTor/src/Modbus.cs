@@ -181,10 +181,10 @@ namespace fenveTor
 
                         // In a block write, reserved parameters, parameters above the current
                         // logon level and boxes whose text cannot be parsed are skipped without
-                        // any traffic. The textbox is marked with
-                        // the warning colour. The index then advances, and the next value is
-                        // loaded and byte-swapped here, because the normal preload in
-                        // SetProgressCheckEndSetValuePrintProgress is not reached on this path.
+                        // any traffic. The textbox is marked with the warning colour. The index
+                        // then advances, and the next value is loaded and byte-swapped here,
+                        // because the normal preload in SetProgressCheckEndSetValuePrintProgress
+                        // is not reached on this path.
                         if (commands.command == 6 && !commands.single_parameter &&
                             commands.index <= 145 &&
                             (Parameters.GetRW(commands.index) == RWMode.RES ||
@@ -194,8 +194,9 @@ namespace fenveTor
                             if (Parameters.listTextBoxesP[commands.index] != null)
                                 Parameters.listTextBoxesP[commands.index].BackColor = Globals.colorWarning;
                             Globals.ConsoleWriteLine(String.Format("P{0} Not written", GetPnumberFromIndex(commands.index)));
-                            // Index 0 and reserved entries are not listed as "not written". Access-level
-                            // refusals and texts that cannot be parsed are collected, keyed by P number.
+                            // Index 0 and reserved entries are not listed as "not written".
+                            // Access-level refusals and texts that cannot be parsed are collected,
+                            // keyed by P number.
                             if (Parameters.GetRW(commands.index) != RWMode.RES && commands.index != 0)
                             {
                                 parametersNotWritten.Add(start_address);
